@@ -1,0 +1,29 @@
+namespace DorneLia.EIrsaliyeWS {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.i2i.com/ei/wsdl")]
+    public enum USERTYPE {
+        
+        USER,
+        
+        ARCHIVE,
+        
+        EARCHIVE,
+        
+        EARCHIVE_ARCHIVE,
+        
+        EDESPATCH,
+        
+        EDESPATCH_ARCHIVE,
+        
+        SERBEST_MESLEK,
+        
+        MUSTAHSIL,
+        
+        CHANGECUSTOMER,
+        
+        ZREPORT,
+    }
+}
