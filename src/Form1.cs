@@ -602,6 +602,7 @@ namespace DorneLia
                             _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Giden Vergi No Yok.";
                             Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                             Application.Exit();
+                            return;
                         }
                         if (Fentador.Fentador.EFaturaIcin._AliciVKN.Trim().Length == 0)
                         {
@@ -609,6 +610,7 @@ namespace DorneLia
                             _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Alici Vergi No Yok.";
                             Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                             Application.Exit();
+                            return;
                         }
 
                         label2.Text = "Fatura Sisteme Gönderiliyor...";

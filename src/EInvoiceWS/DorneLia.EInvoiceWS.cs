@@ -5,67 +5,23 @@ namespace DorneLia.EInvoiceWS {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3761.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
-    public partial class REQUEST_ERRORType : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string errorCodeField;
-
-        private string errorMessageField;
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ErrorCode {
-            get {
-                return this.errorCodeField;
-            }
-            set {
-                this.errorCodeField = value;
-                this.RaisePropertyChanged("ErrorCode");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ErrorMessage {
-            get {
-                return this.errorMessageField;
-            }
-            set {
-                this.errorMessageField = value;
-                this.RaisePropertyChanged("ErrorMessage");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.8.3761.0")]
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LoginRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("LoginRequest")]
-        public object Request;
+        public LoginRequest LoginRequest;
         
         public LoginRequest1() {
         }
         
-        public LoginRequest1(REQUEST REQUEST, object Request) {
+        public LoginRequest1(REQUEST REQUEST, LoginRequest LoginRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.LoginRequest = LoginRequest;
         }
     }
     
@@ -76,19 +32,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LoginResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("LoginResponse")]
-        public object Response;
+        public LoginResponse LoginResponse;
         
         public LoginResponse1() {
         }
         
-        public LoginResponse1(REQUEST REQUEST, object Response) {
+        public LoginResponse1(REQUEST REQUEST, LoginResponse LoginResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.LoginResponse = LoginResponse;
         }
     }
     
@@ -99,19 +55,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LogoutRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("LogoutRequest")]
-        public object Request;
+        public LogoutRequest LogoutRequest;
         
         public LogoutRequest1() {
         }
         
-        public LogoutRequest1(REQUEST REQUEST, object Request) {
+        public LogoutRequest1(REQUEST REQUEST, LogoutRequest LogoutRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.LogoutRequest = LogoutRequest;
         }
     }
     
@@ -122,19 +78,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LogoutResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("LogoutResponse")]
-        public object Response;
+        public LogoutResponse LogoutResponse;
         
         public LogoutResponse1() {
         }
         
-        public LogoutResponse1(REQUEST REQUEST, object Response) {
+        public LogoutResponse1(REQUEST REQUEST, LogoutResponse LogoutResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.LogoutResponse = LogoutResponse;
         }
     }
     
@@ -145,19 +101,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LoadInvoiceRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("LoadInvoiceRequest")]
-        public object Request;
+        public LoadInvoiceRequest LoadInvoiceRequest;
         
         public LoadInvoiceRequest1() {
         }
         
-        public LoadInvoiceRequest1(REQUEST REQUEST, object Request) {
+        public LoadInvoiceRequest1(REQUEST REQUEST, LoadInvoiceRequest LoadInvoiceRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.LoadInvoiceRequest = LoadInvoiceRequest;
         }
     }
     
@@ -168,19 +124,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class LoadInvoiceResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("LoadInvoiceResponse")]
-        public object Response;
+        public LoadInvoiceResponse LoadInvoiceResponse;
         
         public LoadInvoiceResponse1() {
         }
         
-        public LoadInvoiceResponse1(REQUEST REQUEST, object Response) {
+        public LoadInvoiceResponse1(REQUEST REQUEST, LoadInvoiceResponse LoadInvoiceResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.LoadInvoiceResponse = LoadInvoiceResponse;
         }
     }
     
@@ -191,19 +147,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SendInvoiceRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("SendInvoiceRequest")]
-        public object Request;
+        public SendInvoiceRequest SendInvoiceRequest;
         
         public SendInvoiceRequest1() {
         }
         
-        public SendInvoiceRequest1(REQUEST REQUEST, object Request) {
+        public SendInvoiceRequest1(REQUEST REQUEST, SendInvoiceRequest SendInvoiceRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.SendInvoiceRequest = SendInvoiceRequest;
         }
     }
     
@@ -214,19 +170,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SendInvoiceResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("SendInvoiceResponse")]
-        public object Response;
+        public SendInvoiceResponse SendInvoiceResponse;
         
         public SendInvoiceResponse1() {
         }
         
-        public SendInvoiceResponse1(REQUEST REQUEST, object Response) {
+        public SendInvoiceResponse1(REQUEST REQUEST, SendInvoiceResponse SendInvoiceResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.SendInvoiceResponse = SendInvoiceResponse;
         }
     }
     
@@ -237,19 +193,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceRequest")]
-        public object Request;
+        public GetInvoiceRequest GetInvoiceRequest;
         
         public GetInvoiceRequest1() {
         }
         
-        public GetInvoiceRequest1(REQUEST REQUEST, object Request) {
+        public GetInvoiceRequest1(REQUEST REQUEST, GetInvoiceRequest GetInvoiceRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetInvoiceRequest = GetInvoiceRequest;
         }
     }
     
@@ -260,19 +216,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceResponse")]
-        public object Response;
+        public GetInvoiceResponse GetInvoiceResponse;
         
         public GetInvoiceResponse1() {
         }
         
-        public GetInvoiceResponse1(REQUEST REQUEST, object Response) {
+        public GetInvoiceResponse1(REQUEST REQUEST, GetInvoiceResponse GetInvoiceResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetInvoiceResponse = GetInvoiceResponse;
         }
     }
     
@@ -283,19 +239,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceResponseRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceResponseRequest")]
-        public object Request;
+        public GetInvoiceResponseRequest GetInvoiceResponseRequest;
         
         public GetInvoiceResponseRequest1() {
         }
         
-        public GetInvoiceResponseRequest1(REQUEST REQUEST, object Request) {
+        public GetInvoiceResponseRequest1(REQUEST REQUEST, GetInvoiceResponseRequest GetInvoiceResponseRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetInvoiceResponseRequest = GetInvoiceResponseRequest;
         }
     }
     
@@ -306,19 +262,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceResponseResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceResponseResponse")]
-        public object Response;
+        public GetInvoiceResponseResponse GetInvoiceResponseResponse;
         
         public GetInvoiceResponseResponse1() {
         }
         
-        public GetInvoiceResponseResponse1(REQUEST REQUEST, object Response) {
+        public GetInvoiceResponseResponse1(REQUEST REQUEST, GetInvoiceResponseResponse GetInvoiceResponseResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetInvoiceResponseResponse = GetInvoiceResponseResponse;
         }
     }
     
@@ -329,19 +285,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class MarkInvoiceRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("MarkInvoiceRequest")]
-        public object Request;
+        public MarkInvoiceRequest MarkInvoiceRequest;
         
         public MarkInvoiceRequest1() {
         }
         
-        public MarkInvoiceRequest1(REQUEST REQUEST, object Request) {
+        public MarkInvoiceRequest1(REQUEST REQUEST, MarkInvoiceRequest MarkInvoiceRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.MarkInvoiceRequest = MarkInvoiceRequest;
         }
     }
     
@@ -352,19 +308,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class MarkInvoiceResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("MarkInvoiceResponse")]
-        public object Response;
+        public MarkInvoiceResponse MarkInvoiceResponse;
         
         public MarkInvoiceResponse1() {
         }
         
-        public MarkInvoiceResponse1(REQUEST REQUEST, object Response) {
+        public MarkInvoiceResponse1(REQUEST REQUEST, MarkInvoiceResponse MarkInvoiceResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.MarkInvoiceResponse = MarkInvoiceResponse;
         }
     }
     
@@ -375,19 +331,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetUserListRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetUserListRequest")]
-        public object Request;
+        public GetUserListRequest GetUserListRequest;
         
         public GetUserListRequest1() {
         }
         
-        public GetUserListRequest1(REQUEST REQUEST, object Request) {
+        public GetUserListRequest1(REQUEST REQUEST, GetUserListRequest GetUserListRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetUserListRequest = GetUserListRequest;
         }
     }
     
@@ -398,19 +354,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetUserListResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetUserListResponse")]
-        public object Response;
+        public GetUserListResponse GetUserListResponse;
         
         public GetUserListResponse1() {
         }
         
-        public GetUserListResponse1(REQUEST REQUEST, object Response) {
+        public GetUserListResponse1(REQUEST REQUEST, GetUserListResponse GetUserListResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetUserListResponse = GetUserListResponse;
         }
     }
     
@@ -421,19 +377,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetUserListBinaryRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetUserListBinaryRequest")]
-        public object Request;
+        public GetUserListBinaryRequest GetUserListBinaryRequest;
         
         public GetUserListBinaryRequest1() {
         }
         
-        public GetUserListBinaryRequest1(REQUEST REQUEST, object Request) {
+        public GetUserListBinaryRequest1(REQUEST REQUEST, GetUserListBinaryRequest GetUserListBinaryRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetUserListBinaryRequest = GetUserListBinaryRequest;
         }
     }
     
@@ -444,19 +400,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetUserListBinaryResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetUserListBinaryResponse")]
-        public object Response;
+        public GetUserListBinaryResponse GetUserListBinaryResponse;
         
         public GetUserListBinaryResponse1() {
         }
         
-        public GetUserListBinaryResponse1(REQUEST REQUEST, object Response) {
+        public GetUserListBinaryResponse1(REQUEST REQUEST, GetUserListBinaryResponse GetUserListBinaryResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetUserListBinaryResponse = GetUserListBinaryResponse;
         }
     }
     
@@ -467,19 +423,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class CheckUserRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("CheckUserRequest")]
-        public object Request;
+        public CheckUserRequest CheckUserRequest;
         
         public CheckUserRequest1() {
         }
         
-        public CheckUserRequest1(REQUEST REQUEST, object Request) {
+        public CheckUserRequest1(REQUEST REQUEST, CheckUserRequest CheckUserRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.CheckUserRequest = CheckUserRequest;
         }
     }
     
@@ -490,19 +446,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class CheckUserResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("CheckUserResponse")]
-        public object Response;
+        public CheckUserResponse CheckUserResponse;
         
         public CheckUserResponse1() {
         }
         
-        public CheckUserResponse1(REQUEST REQUEST, object Response) {
+        public CheckUserResponse1(REQUEST REQUEST, CheckUserResponse CheckUserResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.CheckUserResponse = CheckUserResponse;
         }
     }
     
@@ -513,19 +469,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceStatusRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceStatusRequest")]
-        public object Request;
+        public GetInvoiceStatusRequest GetInvoiceStatusRequest;
         
         public GetInvoiceStatusRequest1() {
         }
         
-        public GetInvoiceStatusRequest1(REQUEST REQUEST, object Request) {
+        public GetInvoiceStatusRequest1(REQUEST REQUEST, GetInvoiceStatusRequest GetInvoiceStatusRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetInvoiceStatusRequest = GetInvoiceStatusRequest;
         }
     }
     
@@ -536,19 +492,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceStatusResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceStatusResponse")]
-        public object Response;
+        public GetInvoiceStatusResponse GetInvoiceStatusResponse;
         
         public GetInvoiceStatusResponse1() {
         }
         
-        public GetInvoiceStatusResponse1(REQUEST REQUEST, object Response) {
+        public GetInvoiceStatusResponse1(REQUEST REQUEST, GetInvoiceStatusResponse GetInvoiceStatusResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetInvoiceStatusResponse = GetInvoiceStatusResponse;
         }
     }
     
@@ -559,19 +515,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceStatusAllRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceStatusAllRequest")]
-        public object Request;
+        public GetInvoiceStatusAllRequest GetInvoiceStatusAllRequest;
         
         public GetInvoiceStatusAllRequest1() {
         }
         
-        public GetInvoiceStatusAllRequest1(REQUEST REQUEST, object Request) {
+        public GetInvoiceStatusAllRequest1(REQUEST REQUEST, GetInvoiceStatusAllRequest GetInvoiceStatusAllRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetInvoiceStatusAllRequest = GetInvoiceStatusAllRequest;
         }
     }
     
@@ -582,19 +538,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceStatusAllResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceStatusAllResponse")]
-        public object Response;
+        public GetInvoiceStatusAllResponse GetInvoiceStatusAllResponse;
         
         public GetInvoiceStatusAllResponse1() {
         }
         
-        public GetInvoiceStatusAllResponse1(REQUEST REQUEST, object Response) {
+        public GetInvoiceStatusAllResponse1(REQUEST REQUEST, GetInvoiceStatusAllResponse GetInvoiceStatusAllResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetInvoiceStatusAllResponse = GetInvoiceStatusAllResponse;
         }
     }
     
@@ -605,19 +561,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class PrepareInvoiceResponseRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("PrepareInvoiceResponseRequest")]
-        public object Request;
+        public PrepareInvoiceResponseRequest PrepareInvoiceResponseRequest;
         
         public PrepareInvoiceResponseRequest1() {
         }
         
-        public PrepareInvoiceResponseRequest1(REQUEST REQUEST, object Request) {
+        public PrepareInvoiceResponseRequest1(REQUEST REQUEST, PrepareInvoiceResponseRequest PrepareInvoiceResponseRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.PrepareInvoiceResponseRequest = PrepareInvoiceResponseRequest;
         }
     }
     
@@ -628,19 +584,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class PrepareInvoiceResponseResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("PrepareInvoiceResponseResponse")]
-        public object Response;
+        public PrepareInvoiceResponseResponse PrepareInvoiceResponseResponse;
         
         public PrepareInvoiceResponseResponse1() {
         }
         
-        public PrepareInvoiceResponseResponse1(REQUEST REQUEST, object Response) {
+        public PrepareInvoiceResponseResponse1(REQUEST REQUEST, PrepareInvoiceResponseResponse PrepareInvoiceResponseResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.PrepareInvoiceResponseResponse = PrepareInvoiceResponseResponse;
         }
     }
     
@@ -651,19 +607,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SendInvoiceResponseRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("SendInvoiceResponseRequest")]
-        public object Request;
+        public SendInvoiceResponseRequest SendInvoiceResponseRequest;
         
         public SendInvoiceResponseRequest1() {
         }
         
-        public SendInvoiceResponseRequest1(REQUEST REQUEST, object Request) {
+        public SendInvoiceResponseRequest1(REQUEST REQUEST, SendInvoiceResponseRequest SendInvoiceResponseRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.SendInvoiceResponseRequest = SendInvoiceResponseRequest;
         }
     }
     
@@ -674,19 +630,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SendInvoiceResponseResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("SendInvoiceResponseResponse")]
-        public object Response;
+        public SendInvoiceResponseResponse SendInvoiceResponseResponse;
         
         public SendInvoiceResponseResponse1() {
         }
         
-        public SendInvoiceResponseResponse1(REQUEST REQUEST, object Response) {
+        public SendInvoiceResponseResponse1(REQUEST REQUEST, SendInvoiceResponseResponse SendInvoiceResponseResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.SendInvoiceResponseResponse = SendInvoiceResponseResponse;
         }
     }
     
@@ -697,19 +653,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SendInvoiceResponseWithServerSignRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("SendInvoiceResponseWithServerSignRequest")]
-        public object Request;
+        public SendInvoiceResponseWithServerSignRequest SendInvoiceResponseWithServerSignRequest;
         
         public SendInvoiceResponseWithServerSignRequest1() {
         }
         
-        public SendInvoiceResponseWithServerSignRequest1(REQUEST REQUEST, object Request) {
+        public SendInvoiceResponseWithServerSignRequest1(REQUEST REQUEST, SendInvoiceResponseWithServerSignRequest SendInvoiceResponseWithServerSignRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.SendInvoiceResponseWithServerSignRequest = SendInvoiceResponseWithServerSignRequest;
         }
     }
     
@@ -720,19 +676,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SendInvoiceResponseWithServerSignResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("SendInvoiceResponseWithServerSignResponse")]
-        public object Response;
+        public SendInvoiceResponseWithServerSignResponse SendInvoiceResponseWithServerSignResponse;
         
         public SendInvoiceResponseWithServerSignResponse1() {
         }
         
-        public SendInvoiceResponseWithServerSignResponse1(REQUEST REQUEST, object Response) {
+        public SendInvoiceResponseWithServerSignResponse1(REQUEST REQUEST, SendInvoiceResponseWithServerSignResponse SendInvoiceResponseWithServerSignResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.SendInvoiceResponseWithServerSignResponse = SendInvoiceResponseWithServerSignResponse;
         }
     }
     
@@ -743,19 +699,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEnvelopeRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetEnvelopeRequest")]
-        public object Request;
+        public GetEnvelopeRequest GetEnvelopeRequest;
         
         public GetEnvelopeRequest1() {
         }
         
-        public GetEnvelopeRequest1(REQUEST REQUEST, object Request) {
+        public GetEnvelopeRequest1(REQUEST REQUEST, GetEnvelopeRequest GetEnvelopeRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetEnvelopeRequest = GetEnvelopeRequest;
         }
     }
     
@@ -766,19 +722,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEnvelopeResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetEnvelopeResponse")]
-        public object Response;
+        public GetEnvelopeResponse GetEnvelopeResponse;
         
         public GetEnvelopeResponse1() {
         }
         
-        public GetEnvelopeResponse1(REQUEST REQUEST, object Response) {
+        public GetEnvelopeResponse1(REQUEST REQUEST, GetEnvelopeResponse GetEnvelopeResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetEnvelopeResponse = GetEnvelopeResponse;
         }
     }
     
@@ -789,19 +745,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class MarkEnvelopeRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("MarkEnvelopeRequest")]
-        public object Request;
+        public MarkEnvelopeRequest MarkEnvelopeRequest;
         
         public MarkEnvelopeRequest1() {
         }
         
-        public MarkEnvelopeRequest1(REQUEST REQUEST, object Request) {
+        public MarkEnvelopeRequest1(REQUEST REQUEST, MarkEnvelopeRequest MarkEnvelopeRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.MarkEnvelopeRequest = MarkEnvelopeRequest;
         }
     }
     
@@ -812,19 +768,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class MarkEnvelopeResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("MarkEnvelopeResponse")]
-        public object Response;
+        public MarkEnvelopeResponse MarkEnvelopeResponse;
         
         public MarkEnvelopeResponse1() {
         }
         
-        public MarkEnvelopeResponse1(REQUEST REQUEST, object Response) {
+        public MarkEnvelopeResponse1(REQUEST REQUEST, MarkEnvelopeResponse MarkEnvelopeResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.MarkEnvelopeResponse = MarkEnvelopeResponse;
         }
     }
     
@@ -835,19 +791,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEnvelopeStatusRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetEnvelopeStatusRequest")]
-        public object Request;
+        public GetEnvelopeStatusRequest GetEnvelopeStatusRequest;
         
         public GetEnvelopeStatusRequest1() {
         }
         
-        public GetEnvelopeStatusRequest1(REQUEST REQUEST, object Request) {
+        public GetEnvelopeStatusRequest1(REQUEST REQUEST, GetEnvelopeStatusRequest GetEnvelopeStatusRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetEnvelopeStatusRequest = GetEnvelopeStatusRequest;
         }
     }
     
@@ -858,19 +814,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEnvelopeStatusResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetEnvelopeStatusResponse")]
-        public object Response;
+        public GetEnvelopeStatusResponse GetEnvelopeStatusResponse;
         
         public GetEnvelopeStatusResponse1() {
         }
         
-        public GetEnvelopeStatusResponse1(REQUEST REQUEST, object Response) {
+        public GetEnvelopeStatusResponse1(REQUEST REQUEST, GetEnvelopeStatusResponse GetEnvelopeStatusResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetEnvelopeStatusResponse = GetEnvelopeStatusResponse;
         }
     }
     
@@ -881,19 +837,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getApplicationResponseRequest {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("getApplicationResponseRequest")]
-        public getAppRespRequestType getApplicationResponseRequest1;
+        public getAppRespRequestType getAppRespRequest;
         
         public getApplicationResponseRequest() {
         }
         
-        public getApplicationResponseRequest(REQUEST REQUEST, getAppRespRequestType getApplicationResponseRequest1) {
+        public getApplicationResponseRequest(REQUEST REQUEST, getAppRespRequestType getAppRespRequest) {
             this.REQUEST = REQUEST;
-            this.getApplicationResponseRequest1 = getApplicationResponseRequest1;
+            this.getAppRespRequest = getAppRespRequest;
         }
     }
     
@@ -904,19 +860,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getApplicationResponseResponse {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("getApplicationResponseResponse")]
-        public getAppRespResponseType getApplicationResponseResponse1;
+        public getAppRespResponseType getAppRespResponse;
         
         public getApplicationResponseResponse() {
         }
         
-        public getApplicationResponseResponse(REQUEST REQUEST, getAppRespResponseType getApplicationResponseResponse1) {
+        public getApplicationResponseResponse(REQUEST REQUEST, getAppRespResponseType getAppRespResponse) {
             this.REQUEST = REQUEST;
-            this.getApplicationResponseResponse1 = getApplicationResponseResponse1;
+            this.getAppRespResponse = getAppRespResponse;
         }
     }
     
@@ -927,19 +883,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceWithTypeRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceWithTypeRequest")]
-        public object Request;
+        public GetInvoiceWithTypeRequest GetInvoiceWithTypeRequest;
         
         public GetInvoiceWithTypeRequest1() {
         }
         
-        public GetInvoiceWithTypeRequest1(REQUEST REQUEST, object Request) {
+        public GetInvoiceWithTypeRequest1(REQUEST REQUEST, GetInvoiceWithTypeRequest GetInvoiceWithTypeRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetInvoiceWithTypeRequest = GetInvoiceWithTypeRequest;
         }
     }
     
@@ -950,19 +906,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceWithTypeResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceWithTypeResponse")]
-        public object Response;
+        public GetInvoiceWithTypeResponse GetInvoiceWithTypeResponse;
         
         public GetInvoiceWithTypeResponse1() {
         }
         
-        public GetInvoiceWithTypeResponse1(REQUEST REQUEST, object Response) {
+        public GetInvoiceWithTypeResponse1(REQUEST REQUEST, GetInvoiceWithTypeResponse GetInvoiceWithTypeResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetInvoiceWithTypeResponse = GetInvoiceWithTypeResponse;
         }
     }
     
@@ -973,19 +929,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceCountRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceCountRequest")]
-        public object Request;
+        public GetInvoiceCountRequest GetInvoiceCountRequest;
         
         public GetInvoiceCountRequest1() {
         }
         
-        public GetInvoiceCountRequest1(REQUEST REQUEST, object Request) {
+        public GetInvoiceCountRequest1(REQUEST REQUEST, GetInvoiceCountRequest GetInvoiceCountRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.GetInvoiceCountRequest = GetInvoiceCountRequest;
         }
     }
     
@@ -996,19 +952,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetInvoiceCountResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("GetInvoiceCountResponse")]
-        public object Response;
+        public GetInvoiceCountResponse GetInvoiceCountResponse;
         
         public GetInvoiceCountResponse1() {
         }
         
-        public GetInvoiceCountResponse1(REQUEST REQUEST, object Response) {
+        public GetInvoiceCountResponse1(REQUEST REQUEST, GetInvoiceCountResponse GetInvoiceCountResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.GetInvoiceCountResponse = GetInvoiceCountResponse;
         }
     }
     
@@ -1019,19 +975,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class CancelDraftInvoiceRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("CancelDraftInvoiceRequest")]
-        public object Request;
+        public CancelDraftInvoiceRequest CancelDraftInvoiceRequest;
         
         public CancelDraftInvoiceRequest1() {
         }
         
-        public CancelDraftInvoiceRequest1(REQUEST REQUEST, object Request) {
+        public CancelDraftInvoiceRequest1(REQUEST REQUEST, CancelDraftInvoiceRequest CancelDraftInvoiceRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.CancelDraftInvoiceRequest = CancelDraftInvoiceRequest;
         }
     }
     
@@ -1042,19 +998,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class CancelDraftInvoiceResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("CancelDraftInvoiceResponse")]
-        public object Response;
+        public CancelDraftInvoiceResponse CancelDraftInvoiceResponse;
         
         public CancelDraftInvoiceResponse1() {
         }
         
-        public CancelDraftInvoiceResponse1(REQUEST REQUEST, object Response) {
+        public CancelDraftInvoiceResponse1(REQUEST REQUEST, CancelDraftInvoiceResponse CancelDraftInvoiceResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.CancelDraftInvoiceResponse = CancelDraftInvoiceResponse;
         }
     }
     
@@ -1065,19 +1021,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class ArchiveInvoiceRequest1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("ArchiveInvoiceRequest")]
-        public object Request;
+        public ArchiveInvoiceRequest ArchiveInvoiceRequest;
         
         public ArchiveInvoiceRequest1() {
         }
         
-        public ArchiveInvoiceRequest1(REQUEST REQUEST, object Request) {
+        public ArchiveInvoiceRequest1(REQUEST REQUEST, ArchiveInvoiceRequest ArchiveInvoiceRequest) {
             this.REQUEST = REQUEST;
-            this.Request = Request;
+            this.ArchiveInvoiceRequest = ArchiveInvoiceRequest;
         }
     }
     
@@ -1088,19 +1044,19 @@ namespace DorneLia.EInvoiceWS {
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class ArchiveInvoiceResponse1 {
         
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/", Order=0)]
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://schemas.i2i.com/ei/wsdl/types/")]
         public REQUEST REQUEST;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://schemas.i2i.com/ei/body/", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute("ArchiveInvoiceResponse")]
-        public object Response;
+        public ArchiveInvoiceResponse ArchiveInvoiceResponse;
         
         public ArchiveInvoiceResponse1() {
         }
         
-        public ArchiveInvoiceResponse1(REQUEST REQUEST, object Response) {
+        public ArchiveInvoiceResponse1(REQUEST REQUEST, ArchiveInvoiceResponse ArchiveInvoiceResponse) {
             this.REQUEST = REQUEST;
-            this.Response = Response;
+            this.ArchiveInvoiceResponse = ArchiveInvoiceResponse;
         }
     }
     

@@ -299,7 +299,7 @@ namespace DorneLia.Fentador
             public static UblDespatch.DespatchAdviceType despatchType;
 
             /// <summary>
-            /// This lists outgoing despatch advices between two dates parsed with the current
+            /// This lists incoming despatch advices between two dates parsed with the current
             /// culture. At most 1500 are returned, headers only. The result is written to
             /// GelIrsLis.csv and kept in despatchAdviceInfo.
             /// </summary>
@@ -322,7 +322,7 @@ namespace DorneLia.Fentador
                             START_DATESpecified = true,
                             END_DATE = Convert.ToDateTime(son),
                             END_DATESpecified = true,
-                            DIRECTION = "OUT",
+                            DIRECTION = "IN",
 
                         },
                         HEADER_ONLY = "Y",
@@ -647,10 +647,9 @@ namespace DorneLia.Fentador
                                 Assert.NotNull(Responsed.DESPATCHADVICE_STATUS);
 
 
-                                // This reads the second status entry, so the call throws
-                                // IndexOutOfRange until at least two UUIDs have been queried. The
-                                // catch then writes the message to IrsDrSor.csv.
-                                logData = Responsed.DESPATCHADVICE_STATUS[1].GIB_STATUS_CODE.ToString() + ';' + Responsed.DESPATCHADVICE_STATUS[1].GIB_STATUS_DESCRIPTION.ToString() + ';' + Environment.NewLine;
+                                // This reads the first status entry, the one of the UUID queried
+                                // first in this run.
+                                logData = Responsed.DESPATCHADVICE_STATUS[0].GIB_STATUS_CODE.ToString() + ';' + Responsed.DESPATCHADVICE_STATUS[0].GIB_STATUS_DESCRIPTION.ToString() + ';' + Environment.NewLine;
                                 sw.WriteLine(logData);
                                 sonuc = new string[] { "Başarı ", "ListeKontrolEdiniz" };
                                 return sonuc;
@@ -681,8 +680,9 @@ namespace DorneLia.Fentador
         }
 
         /// <summary>
-        /// These static fields hold the document data for the e-archive invoice. ArchiveUBL reads
-        /// them when it is constructed, which happens once, on first use of this class.
+        /// Nothing fills or reads these document fields: ArchiveUBL builds the e-archive invoice
+        /// from EFaturaIcin's fields, which Form1 fills from GidFatD.csv, when it is constructed,
+        /// which happens once, on first use of this class.
         /// </summary>
         public class EArsivIcin
         {
@@ -1679,24 +1679,20 @@ namespace DorneLia.Fentador
 
                         EInvoiceWS.GetInvoiceStatusAllResponse Response = _izibizClient.EInvoice().getInvoiceStatusAll(ObjectId);
 
-                        // INVOICE_STATUS must be non-null for this check. If the provider returns
-                        // no array at all, Length throws and the exception leaves this method
-                        // uncaught.
-                        if (Response.INVOICE_STATUS.Length != 0)
+                        // A reply without INVOICE_STATUS takes the error branch.
+                        if (Response.INVOICE_STATUS != null && Response.INVOICE_STATUS.Length != 0)
                         {
-                            // Calling ToString on the array writes its type name, not the status
-                            // values. Only the "Başarı;" prefix is meaningful to readers of
-                            // FtSt.csv.
-                            logData = "Başarı;" + Response.INVOICE_STATUS.ToString();
+                            // The status, GİB status code and description of the queried invoice.
+                            logData = "Başarı;" + Response.INVOICE_STATUS[0].STATUS + ";" + Response.INVOICE_STATUS[0].GIB_STATUS_CODE + ";" + Response.INVOICE_STATUS[0].GIB_STATUS_DESCRIPTION;
                             liste = new string[] { "Başarı ", "ListeKontrolEdiniz" };
 
                         }
                         else
                         {
-                            logData = "Hata;" + Response.ERROR_TYPE.ToString();
+                            logData = "Hata;" + Response.ERROR_TYPE.ERROR_SHORT_DES;
                             // The error branch also reports "Başarı " in the first slot. Callers
                             // that test only slot 0 cannot tell a status failure from success.
-                            liste = new string[] { "Başarı ", Response.ERROR_TYPE.ToString() };
+                            liste = new string[] { "Başarı ", Response.ERROR_TYPE.ERROR_SHORT_DES };
 
                         }
 
@@ -1930,11 +1926,10 @@ namespace DorneLia.Fentador
                                 logData = logData + itemName + Environment.NewLine;
                                 logData = logData + itemId + Environment.NewLine;
                                 logData = logData + priceAmount + Environment.NewLine;
-                                // lineNotes is an IEnumerable of elements, so concatenating it
-                                // writes the sequence type's name rather than the note texts. The
-                                // note texts appear later in the NotBilgisi section, which
-                                // collects every cbc:Note in the document, line notes included.
-                                logData = logData + lineNotes + Environment.NewLine;
+                                // The line's note texts, on the one line. They appear again in the
+                                // NotBilgisi section, which collects every cbc:Note in the
+                                // document, line notes included.
+                                logData = logData + string.Join(" ", lineNotes.Select(n => n.Value)) + Environment.NewLine;
                                 logData = logData + "SonSatirBilgisi" + Environment.NewLine;
                             }
 

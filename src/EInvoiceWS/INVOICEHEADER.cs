@@ -13,7 +13,7 @@ namespace DorneLia.EInvoiceWS
     /// sequence, or XmlSerializer will write or expect elements in the wrong place.
     /// </summary>
     [Serializable, GeneratedCode("System.Xml", "4.8.9032.0"), DebuggerStepThrough, DesignerCategory("code"), XmlType(AnonymousType = true, Namespace = "http://schemas.i2i.com/ei/wsdl")]
-    public class DOCUMENTHEADER : INotifyPropertyChanged
+    public class INVOICEHEADER : INotifyPropertyChanged
     {
         private string sENDERField;
 
@@ -102,7 +102,7 @@ namespace DorneLia.EInvoiceWS
         /// MAIL_FLAG starts at N to match its DefaultValue attribute. XmlSerializer skips a member
         /// equal to its DefaultValue, so a header left at N sends no MAIL_FLAG element at all.
         /// </summary>
-        public DOCUMENTHEADER()
+        public INVOICEHEADER()
         {
             mAIL_FLAGField = FLAG_VALUE.N;
         }
