@@ -842,6 +842,9 @@ namespace DorneLia
         /// </summary>
         private void Form1_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown again when the send jobs show the form after the preview; the work
+            // runs once.
+            Shown -= Form1_Shown;
             islemleriyap(gelenler);
         }
     }

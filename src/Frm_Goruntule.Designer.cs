@@ -31,6 +31,7 @@ namespace DorneLia
             this.textBox1.ReadOnly = true;
             this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.textBox1.TabIndex = 0;
+            this.textBox1.TabStop = false;
             this.textBox1.WordWrap = false;
             // 
             // panel1

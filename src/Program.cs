@@ -12,6 +12,10 @@ namespace DorneLia
         [STAThread]
         static void Main(string[] args)
         {
+            // The jobs call the services on this thread and wait. Under Mono the WCF client can hand
+            // the reply to the Windows Forms synchronization context, that is to this blocked
+            // thread, and the call then never returns; without that context it completes.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.Run(new Form1(args));
         }
     }
