@@ -584,6 +584,7 @@ namespace DorneLia
                 _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Giden XSLT Yok.";
                 Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                 Application.Exit();
+                return;
             }
 
             label2.Text = "Fatura Bilgileri Okunuyor";
@@ -667,6 +668,7 @@ namespace DorneLia
                 _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Giden XSLT Yok.";
                 Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                 Application.Exit();
+                return;
             }
 
             label2.Text = "Fatura Bilgileri Okunuyor";

@@ -111,6 +111,14 @@ namespace DorneLia.Tests
         }
 
         [Fact]
+        public void FatGndr_without_a_stylesheet_path_closes_with_an_error()
+        {
+            Job.Run(new[] { "demo", "demo123", "FatGndr", "-", "-", "" });
+
+            Assert.Equal("Hata  Giden XSLT Yok.", Job.Read("FatGndrCvp.csv").TrimEnd());
+        }
+
+        [Fact]
         public void ArsivFatGndr_without_the_sender_tax_number_sends_nothing()
         {
             Assert.Null(Job.Send("ArsivFatGndr", Job.GidFatD(gonderenVkn: ""), true));
