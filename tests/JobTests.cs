@@ -156,6 +156,8 @@ namespace DorneLia.Tests
 
             XDocument invoice = XDocument.Parse(preview);
             Assert.Equal("EARSIVFATURA", invoice.Root.Element(cbc + "ProfileID").Value);
+            Assert.Equal("ANA2024000000101", invoice.Root.Element(cbc + "ID").Value);
+            Assert.Contains(invoice.Descendants(cbc + "ID"), id => id.Value == "1234567801");
             Assert.Equal("Gönderildi  " + invoice.Root.Element(cbc + "UUID").Value, Rows("FatGndrCvp.csv")[0]);
 
             // The same document again is refused by the service as a duplicate.

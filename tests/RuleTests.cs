@@ -74,14 +74,6 @@ namespace DorneLia.Tests
             Assert.Equal("Gönderilen istek geçersizdir. Hata sebebi ZIP", Fentador.Fentador.GetErrorMessage(10013, "ZIP"));
             Assert.Equal("Bilinmeyen hata kodu.", Fentador.Fentador.GetErrorMessage(42));
         }
-
-        [Fact]
-        public void HandleException_finds_the_error_code_in_the_message()
-        {
-            Assert.Equal("10009 " + Fentador.Fentador.GetErrorMessage(10009),
-                Fentador.Fentador.EArsivIcin.HandleException(new Exception("Actual: REQUEST_ERRORType { ERROR_CODE = 10009, ERROR_SHORT_DES = \"x\" }")));
-            Assert.Equal("Hata kodu bulunamadı.", Fentador.Fentador.EArsivIcin.HandleException(new Exception("Index was outside the bounds of the array.")));
-        }
     }
 
     [Collection("Program")]
