@@ -42,6 +42,7 @@ namespace StandIn
         readonly string dataDir;
         readonly HashSet<string> sessions = new HashSet<string>();
         readonly List<Doc> outgoing = new List<Doc>();
+        readonly List<Doc> archived = new List<Doc>(); // e-archive invoices: the EInvoiceWS calls do not see them
         readonly Dictionary<string, Func<XElement, bool, object>> ops;
 
         public Server(string prefix, string dataDir)
@@ -136,20 +137,20 @@ namespace StandIn
 
         object SendInvoice(XElement req, bool zip)
         {
-            return Accept(Children(req, "INVOICE").Select(i => Child(i, "CONTENT")),
+            return Accept(Children(req, "INVOICE").Select(i => Child(i, "CONTENT")), outgoing,
                 docs => new XElement("REQUEST_RETURN", new XElement("RETURN_CODE", 0)));
         }
 
         object ArchiveInvoice(XElement req, bool zip)
         {
-            return Accept(req.Descendants().Where(e => e.Name.LocalName == "INVOICE_PROPERTIES" && e.HasElements).Select(p => Child(p, "INVOICE_CONTENT")),
+            return Accept(req.Descendants().Where(e => e.Name.LocalName == "INVOICE_PROPERTIES" && e.HasElements).Select(p => Child(p, "INVOICE_CONTENT")), archived,
                 docs => new object[] { new XElement("REQUEST_RETURN", new XElement("RETURN_CODE", 0)), docs.Select(d => new XElement("INVOICE_ID", d.Id)) });
         }
 
-        // Reads each zipped UBL invoice; all are kept as outgoing invoices only when every one is readable and new.
-        object Accept(IEnumerable<XElement> contents, Func<List<Doc>, object> ok)
+        // Reads each zipped UBL invoice; all are kept in the given list only when every one is readable and new.
+        object Accept(IEnumerable<XElement> contents, List<Doc> kept, Func<List<Doc>, object> ok)
         {
-            var held = new HashSet<string>(outgoing.Concat(Incoming()).Select(d => d.Uuid), StringComparer.OrdinalIgnoreCase);
+            var held = new HashSet<string>(outgoing.Concat(archived).Concat(Incoming()).Select(d => d.Uuid), StringComparer.OrdinalIgnoreCase);
             var docs = new List<Doc>();
             foreach (var c in contents)
             {
@@ -162,7 +163,7 @@ namespace StandIn
                 docs.Add(d);
             }
             if (docs.Count == 0) return Error(10013, "Istekte belge yok");
-            outgoing.AddRange(docs);
+            kept.AddRange(docs);
             foreach (var d in docs) Console.WriteLine("StandIn: kept " + d.Id + " " + d.Uuid + " " + d.SenderVkn + " -> " + d.ReceiverVkn + " " + d.Payable);
             return ok(docs);
         }
