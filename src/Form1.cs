@@ -123,7 +123,9 @@ namespace DorneLia
             else if (args[2] == "ArsivFatGndr")
             {
                 Application.DoEvents();                
-                ArsivFaturaGonder(args[5]);
+                // Without index 5 there is no stylesheet path, which ArsivFaturaGonder stores as an
+                // error before closing.
+                ArsivFaturaGonder(args.Length > 5 ? args[5] : "");
             }
         }
 

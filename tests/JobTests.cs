@@ -63,6 +63,10 @@ namespace DorneLia.Tests
             Job.RunAsDemo("IrsDrSor", "64ccaf20-d8e6-48c7-bf72-7a82bcecbf79");
 
             Assert.Equal("1200;GIB'E GONDERILDI;", Rows("IrsDrSor.csv")[0]);
+
+            // A later query in the same process reports its own despatch advice.
+            Job.RunAsDemo("IrsDrSor", "810cfc5c-113d-43c4-876a-fd87760e5f9b");
+            Assert.Equal("1300;BASARIYLA TAMAMLANDI;", Rows("IrsDrSor.csv")[0]);
         }
 
         [Fact]
@@ -108,6 +112,10 @@ namespace DorneLia.Tests
             Assert.Contains("GenelBilgi" + Environment.NewLine + "TICARIFATURA" + Environment.NewLine + "EGE2024000000012" + Environment.NewLine, export);
             Assert.Contains("SonSatirBilgisi", export);
             Assert.DoesNotContain("System.", export);
+
+            // With an invoice number that is not the invoice's, no export is found, and TkFtInd says so.
+            Job.RunAsDemo("TekFatGelInd", "EGE2024000000099", "33c21002-c89a-43ba-bbe7-025d85d72a9e");
+            Assert.Equal("Hata DosyaBulunamadı", Rows("TkFtInd")[0]);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using DorneLia.Fentador;
 using Xunit;
@@ -102,10 +103,14 @@ namespace DorneLia.Tests
             Assert.StartsWith("Hata;", Job.Read("FtSt.csv"));
         }
 
-        [Fact]
-        public void FatGndr_without_a_stylesheet_path_closes_with_an_error()
+        [Theory]
+        [InlineData("FatGndr", "-", "-", "")]
+        [InlineData("ArsivFatGndr")]
+        public void A_send_without_a_stylesheet_path_closes_with_an_error(params string[] codeAndArgs)
         {
-            Job.Run(new[] { "demo", "demo123", "FatGndr", "-", "-", "" });
+            File.Delete(Job.Path("FatGndrCvp.csv"));
+
+            Job.Run(new[] { "demo", "demo123" }.Concat(codeAndArgs).ToArray());
 
             Assert.Equal("Hata  Giden XSLT Yok.", Job.Read("FatGndrCvp.csv").TrimEnd());
         }
@@ -125,8 +130,11 @@ namespace DorneLia.Tests
         [Theory]
         [InlineData("GelIrsLis", "GelIrsLis.csv")]
         [InlineData("FtGelGt", "GlFtLst.csv")]
+        [InlineData("MukellefCekTumu", "MukellefHata.csv")]
         public void A_list_job_with_a_wrong_password_writes_an_error_line(string code, string file)
         {
+            File.Delete(Job.Path(file));
+
             Job.Run(new[] { "demo", "yanlis", code, "2024-01-01", "2024-03-31" });
 
             Assert.StartsWith("Hata", Job.Read(file));

@@ -176,9 +176,8 @@ namespace DorneLia.Fentador
                 string[] sonuc = new string[2];
 
                 string[] giris = girisYap_new();
-                // When login returns nulls (Form1 closed), giris[0].ToString() throws a
-                // NullReferenceException outside any try in this method.
-                if (giris[0].ToString() == "Başarı")
+                // Login returns nulls when Form1 is closed, so giris[0] is compared as it is.
+                if (giris[0] == "Başarı")
                 {
                     string sessionId = giris[1];
 
@@ -282,6 +281,12 @@ namespace DorneLia.Fentador
                         // A login or request exception overwrites MukellefHata.csv with one line.
                         sonuckaydet(sonuc, "MukellefHata.csv");
                     }
+                }
+                else
+                {
+                    // A failed login is recorded in MukellefHata.csv too.
+                    sonuc = giris;
+                    sonuckaydet(sonuc, "MukellefHata.csv");
                 }
                 return sonuc;
             }
@@ -647,9 +652,9 @@ namespace DorneLia.Fentador
                                 Assert.NotNull(Responsed.DESPATCHADVICE_STATUS);
 
 
-                                // This reads the first status entry, the one of the UUID queried
-                                // first in this run.
-                                logData = Responsed.DESPATCHADVICE_STATUS[0].GIB_STATUS_CODE.ToString() + ';' + Responsed.DESPATCHADVICE_STATUS[0].GIB_STATUS_DESCRIPTION.ToString() + ';' + Environment.NewLine;
+                                // This reads the last status entry, the one of the UUID just
+                                // requested, which is the last in uuidList.
+                                logData = Responsed.DESPATCHADVICE_STATUS.Last().GIB_STATUS_CODE.ToString() + ';' + Responsed.DESPATCHADVICE_STATUS.Last().GIB_STATUS_DESCRIPTION.ToString() + ';' + Environment.NewLine;
                                 sw.WriteLine(logData);
                                 sonuc = new string[] { "Başarı ", "ListeKontrolEdiniz" };
                                 return sonuc;
@@ -861,7 +866,10 @@ namespace DorneLia.Fentador
                                 if (goruntule.UserResponse)
                                 {
                                     // Form1'i yeniden göster
-                                    form.Show();
+                                    if (form != null)
+                                    {
+                                        form.Show();
+                                    }
 
                                     #endregion
                                     #region arşiv fatura gönderme
@@ -1230,7 +1238,10 @@ namespace DorneLia.Fentador
                                 if (goruntule.UserResponse)
                                 {
                                     // Form1'i yeniden göster
-                                    form.Show();
+                                    if (form != null)
+                                    {
+                                        form.Show();
+                                    }
 
                                     #endregion
                                     // Fatura Gönderme işlemleri
@@ -1288,17 +1299,18 @@ namespace DorneLia.Fentador
 
                                         if (response.ERROR_TYPE == null)
                                         {
-                                            // The document is stored locally only when RETURN_CODE
-                                            // is 0. The UUID is still recorded and reported as
-                                            // sent whenever ERROR_TYPE is null.
+                                            // The document is stored locally, recorded and reported
+                                            // as sent only when RETURN_CODE is 0.
                                             if (response.REQUEST_RETURN.RETURN_CODE == 0)
                                             {
                                                 FileOperations.SendAndLoadSaveToDisk("SENDINVOICE", invoiceType.UUID.Value, invoiceType.ID.Value, gonderilecekInvoiceXML1, "INVOICE");
+                                                uuidList.Add(invoiceType.UUID.Value);
+                                                sonuc = new string[] { "Gönderildi  ", invoiceType.UUID.Value };
                                             }
-                                            // The UUID is recorded even when RETURN_CODE is
-                                            // non-zero, as long as ERROR_TYPE is null.
-                                            uuidList.Add(invoiceType.UUID.Value);
-                                            sonuc = new string[] { "Gönderildi  ", invoiceType.UUID.Value };
+                                            else
+                                            {
+                                                sonuc = new string[] { "Fatura Gel.Hata ", response.REQUEST_RETURN.RETURN_CODE.ToString() };
+                                            }
                                         }
                                         else
                                         {
@@ -1415,9 +1427,10 @@ namespace DorneLia.Fentador
                             };
                             EInvoiceWS.GetInvoiceResponse Response = _izibizClient.EInvoice().getInvoice(ObjectId);
 
-                            // A null INVOICE array is treated as an empty list when there is no
-                            // ERROR_TYPE. Otherwise the provider's short description is reported.
-                            if (Response.INVOICE == null)
+                            // A null or empty INVOICE array is treated as an empty list when there
+                            // is no ERROR_TYPE. Otherwise the provider's short description is
+                            // reported, through the writer already open on GlFtLst.csv.
+                            if (Response.INVOICE == null || Response.INVOICE.Length == 0)
                             {
 
 
@@ -1432,16 +1445,14 @@ namespace DorneLia.Fentador
                                     sonuc[1] = Response.ERROR_TYPE.ERROR_SHORT_DES;
                                 }
 
-                                Islem.sonuckaydet(sonuc, "GlFtLst.csv");
+                                sw.WriteLine(sonuc[0] + " " + sonuc[1]);
 
                                 return sonuc;
                             }
 
 
 
-                            // This throws when the provider returns an empty array (as opposed to
-                            // a null one). The exception leaves the method, because there is no
-                            // try here.
+                            // An empty array has been answered above, so this holds here.
                             Assert.True(Response.INVOICE.Length != 0);
 
 
@@ -1546,7 +1557,7 @@ namespace DorneLia.Fentador
                             };
                             EInvoiceWS.GetInvoiceResponse Response = _izibizClient.EInvoice().getInvoice(ObjectId);
 
-                            if (Response.INVOICE == null)
+                            if (Response.INVOICE == null || Response.INVOICE.Length == 0)
                             {
 
 
@@ -1561,15 +1572,14 @@ namespace DorneLia.Fentador
                                     sonuc[1] = Response.ERROR_TYPE.ERROR_SHORT_DES;
                                 }
 
-                                Islem.sonuckaydet(sonuc, "GlFtLst.csv");
+                                sw.WriteLine(sonuc[0] + " " + sonuc[1]);
 
                                 return sonuc;
                             }
 
 
 
-                            // This throws on an empty outgoing array, just as in the incoming
-                            // branch.
+                            // The empty outgoing array has been answered above too.
                             Assert.True(Response.INVOICE.Length != 0);
 
 
@@ -1690,9 +1700,7 @@ namespace DorneLia.Fentador
                         else
                         {
                             logData = "Hata;" + Response.ERROR_TYPE.ERROR_SHORT_DES;
-                            // The error branch also reports "Başarı " in the first slot. Callers
-                            // that test only slot 0 cannot tell a status failure from success.
-                            liste = new string[] { "Başarı ", Response.ERROR_TYPE.ERROR_SHORT_DES };
+                            liste = new string[] { "Hata ", Response.ERROR_TYPE.ERROR_SHORT_DES };
 
                         }
 
@@ -1748,10 +1756,9 @@ namespace DorneLia.Fentador
                     catch (Exception ex)
                     {
                         Console.WriteLine("Hata: " + ex.Message);
+                        sonuc = new string[] { "Hata ", ex.Message.ToString() };
+                        return sonuc;
                     }
-                    // If reading failed, the catch above has only printed to the console.
-                    // xmlString is then empty or partial, and this Parse throws an XmlException
-                    // that is not caught in this method.
                     XDocument doc = XDocument.Parse(xmlString);
 
                     XNamespace cac = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2";
@@ -2101,10 +2108,9 @@ namespace DorneLia.Fentador
 
 
                                 // The branches of this check differ only in the UUID comparison,
-                                // and both save the content and export it the same way. The text
-                                // in sonuc is overwritten twice in each branch, so the caller only
-                                // ever sees the last assignment. That result is "Başarı" plus the
-                                // requested UUID, whatever XmliTxtAktar returned.
+                                // and both save the content and export it the same way. The caller
+                                // sees "Başarı" plus the requested UUID when the export succeeded,
+                                // else XmliTxtAktar's failure, which is also logged.
                                 if (ObjectId.INVOICE_SEARCH_KEY.UUID != Response.INVOICE[0].UUID)
                                 {
                                     sonuc = new string[] { "Başarılı", "Dosyayı Kontrol Ediniz." };
@@ -2128,8 +2134,11 @@ namespace DorneLia.Fentador
                                     // "ABC2024000000001" and ettno "u-1" give
                                     // "ABC2024000000001-u-1.xml".
                                     sonuc = XmliTxtAktar(fatno + '-' + ettno + ".xml", Durum);
-                                    sonuc = new string[] { "Başarı ", ObjectId.INVOICE_SEARCH_KEY.UUID.ToString() };
-                                    logData = "Başarı";
+                                    logData = sonuc[0] == "Başarı " ? "Başarı" : "Hata " + sonuc[1];
+                                    if (sonuc[0] == "Başarı ")
+                                    {
+                                        sonuc = new string[] { "Başarı ", ObjectId.INVOICE_SEARCH_KEY.UUID.ToString() };
+                                    }
 
                                 }
                                 else
@@ -2150,8 +2159,11 @@ namespace DorneLia.Fentador
                                     // See the note on the other branch about the fatno-ettno.xml
                                     // name.
                                     sonuc = XmliTxtAktar(fatno + '-' + ettno + ".xml", Durum);
-                                    sonuc = new string[] { "Başarı ", ObjectId.INVOICE_SEARCH_KEY.UUID.ToString() };
-                                    logData = "Başarı";
+                                    logData = sonuc[0] == "Başarı " ? "Başarı" : "Hata " + sonuc[1];
+                                    if (sonuc[0] == "Başarı ")
+                                    {
+                                        sonuc = new string[] { "Başarı ", ObjectId.INVOICE_SEARCH_KEY.UUID.ToString() };
+                                    }
                                 }
 
                             }
