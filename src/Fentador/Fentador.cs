@@ -2134,10 +2134,14 @@ namespace DorneLia.Fentador
                                     // "ABC2024000000001" and ettno "u-1" give
                                     // "ABC2024000000001-u-1.xml".
                                     sonuc = XmliTxtAktar(fatno + '-' + ettno + ".xml", Durum);
-                                    logData = sonuc[0] == "Başarı " ? "Başarı" : "Hata " + sonuc[1];
                                     if (sonuc[0] == "Başarı ")
                                     {
                                         sonuc = new string[] { "Başarı ", ObjectId.INVOICE_SEARCH_KEY.UUID.ToString() };
+                                        logData = "Başarı";
+                                    }
+                                    else
+                                    {
+                                        logData = "Hata " + sonuc[1];
                                     }
 
                                 }
@@ -2159,10 +2163,14 @@ namespace DorneLia.Fentador
                                     // See the note on the other branch about the fatno-ettno.xml
                                     // name.
                                     sonuc = XmliTxtAktar(fatno + '-' + ettno + ".xml", Durum);
-                                    logData = sonuc[0] == "Başarı " ? "Başarı" : "Hata " + sonuc[1];
                                     if (sonuc[0] == "Başarı ")
                                     {
                                         sonuc = new string[] { "Başarı ", ObjectId.INVOICE_SEARCH_KEY.UUID.ToString() };
+                                        logData = "Başarı";
+                                    }
+                                    else
+                                    {
+                                        logData = "Hata " + sonuc[1];
                                     }
                                 }
 
