@@ -46,7 +46,7 @@ namespace DorneLia.Adapter
     {
         private readonly EArchiveInvoiceWS.EFaturaArchivePortClient client = new EArchiveInvoiceWS.EFaturaArchivePortClient();
 
-        public EArchiveInvoiceWS.ArchiveInvoiceExtendedResponse WritetoArchiveExtendedd(EArchiveInvoiceWS.ArchiveInvoiceExtendedRequest request)
+        public EArchiveInvoiceWS.ArchiveInvoiceExtendedResponse WriteToArchiveExtended(EArchiveInvoiceWS.ArchiveInvoiceExtendedRequest request)
         {
             return client.WriteToArchiveExtended(request);
         }

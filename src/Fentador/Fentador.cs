@@ -915,7 +915,7 @@ namespace DorneLia.Fentador
                                     }
 
                                     // The send happens only after the JSON dump succeeds.
-                                    DorneLia.EArchiveInvoiceWS.ArchiveInvoiceExtendedResponse response = _izibizClient.EInvoiceArchive().WritetoArchiveExtendedd(invoice);
+                                    DorneLia.EArchiveInvoiceWS.ArchiveInvoiceExtendedResponse response = _izibizClient.EInvoiceArchive().WriteToArchiveExtended(invoice);
 
 
                                     // These xUnit assertions throw on any error or a non-zero
