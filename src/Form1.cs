@@ -146,20 +146,18 @@ namespace DorneLia
         /// </summary>
         public static string[] xsltal(string dosyaismi)
         {
-            string xsltDosyaAdi = dosyaismi;
             string[] XsltAl;
             string xsltbase64 = "";
 
-            if (File.Exists(xsltDosyaAdi))
+            if (File.Exists(dosyaismi))
             {
                 try
                 {
                     // ReadAllText detects a byte order mark, and the text is then re-encoded as
                     // UTF-8. The Base64 output is therefore always UTF-8, whatever the file's
                     // original encoding.
-                    string dosyaicerik = File.ReadAllText(xsltDosyaAdi);
-                    string encodedXslt = Convert.ToBase64String(Encoding.UTF8.GetBytes(dosyaicerik));
-                    xsltbase64 = encodedXslt;
+                    string dosyaicerik = File.ReadAllText(dosyaismi);
+                    xsltbase64 = Convert.ToBase64String(Encoding.UTF8.GetBytes(dosyaicerik));
                     Fentador.Fentador.EFaturaIcin._GonderenXslt = xsltbase64;
 
                     // One encoded string feeds every target. The e-invoice and e-archive outputs
@@ -220,9 +218,8 @@ namespace DorneLia
                             // file, and the outer loop then ends too.
                             while (( line = sr.ReadLine()) != null)
                             {
-                                String line2 = line;
-                                // The closing marker is matched trimmed, but the value kept in
-                                // line2 keeps its surrounding spaces.
+                                // The closing marker is matched trimmed, but the value is kept
+                                // with its surrounding spaces.
                                 string trimmedLine = line.Trim();
                                 if (trimmedLine.Equals("SonGonderenBilgisi", StringComparison.OrdinalIgnoreCase))
                                 {
@@ -234,46 +231,46 @@ namespace DorneLia
                                 switch (durum)
                                 {
                                     case (0):
-                                        Fentador.Fentador.EFaturaIcin._GonderenFirma = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenFirma = line;
                                         break;
                                     case (1):
-                                        Fentador.Fentador.EFaturaIcin._GonderenSehirAdi = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenSehirAdi = line;
                                         break;
                                     case (2):
-                                        Fentador.Fentador.EFaturaIcin._GonderenIlceAdi = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenIlceAdi = line;
                                         break;
                                     case (3):
-                                        Fentador.Fentador.EFaturaIcin._GonderenTel = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenTel = line;
                                         break;
                                     case (4):
-                                        Fentador.Fentador.EFaturaIcin._GonderenFax = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenFax = line;
                                         break;
                                     case (5):
-                                        Fentador.Fentador.EFaturaIcin._GonderenMail = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenMail = line;
                                         break;
                                     case (6):
-                                        Fentador.Fentador.EFaturaIcin._GonderenVKN = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenVKN = line;
                                         break;
                                     case (7):
-                                        Fentador.Fentador.EFaturaIcin._GonderenVD = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenVD = line;
                                         break;
                                     case (8):
-                                        Fentador.Fentador.EFaturaIcin._GonderenAdres = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenAdres = line;
                                         break;
                                     case (9):
-                                        Fentador.Fentador.EFaturaIcin._GonderenPostaKodu = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenPostaKodu = line;
                                         break;
                                     case (10):
-                                        Fentador.Fentador.EFaturaIcin._GonderenAlias = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenAlias = line;
                                         break;
                                     case (11):
-                                        Fentador.Fentador.EFaturaIcin._GonderenWebSayfasi = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenWebSayfasi = line;
                                         break;
                                     case (12):
-                                        Fentador.Fentador.EFaturaIcin._GonderenAdi = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenAdi = line;
                                         break;
                                     case (13):
-                                        Fentador.Fentador.EFaturaIcin._GonderenSoyadi = line2;
+                                        Fentador.Fentador.EFaturaIcin._GonderenSoyadi = line;
                                         break;
                                 }
                                 durum++;
@@ -284,7 +281,6 @@ namespace DorneLia
                             int durum = 0;
                             while (( line = sr.ReadLine()) != null)
                             {
-                                String line2 = line;
                                 string trimmedLine = line.Trim();
                                 if (trimmedLine.Equals("SonAliciBilgisi", StringComparison.OrdinalIgnoreCase))
                                 {
@@ -295,46 +291,46 @@ namespace DorneLia
                                 switch (durum)
                                 {
                                     case (0):
-                                        Fentador.Fentador.EFaturaIcin._AliciFirma = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciFirma = line;
                                         break;
                                     case (1):
-                                        Fentador.Fentador.EFaturaIcin._AliciSehirAdi = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciSehirAdi = line;
                                         break;
                                     case (2):
-                                        Fentador.Fentador.EFaturaIcin._AliciIlceAdi = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciIlceAdi = line;
                                         break;
                                     case (3):
-                                        Fentador.Fentador.EFaturaIcin._AliciTel = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciTel = line;
                                         break;
                                     case (4):
-                                        Fentador.Fentador.EFaturaIcin._AliciFax = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciFax = line;
                                         break;
                                     case (5):
-                                        Fentador.Fentador.EFaturaIcin._AliciMail = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciMail = line;
                                         break;
                                     case (6):
-                                        Fentador.Fentador.EFaturaIcin._AliciVKN = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciVKN = line;
                                         break;
                                     case (7):
-                                        Fentador.Fentador.EFaturaIcin._AliciVD = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciVD = line;
                                         break;
                                     case (8):
-                                        Fentador.Fentador.EFaturaIcin._AliciAdres = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciAdres = line;
                                         break;
                                     case (9):
-                                        Fentador.Fentador.EFaturaIcin._AliciPostaKodu = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciPostaKodu = line;
                                         break;
                                     case (10):
-                                        Fentador.Fentador.EFaturaIcin._AliciAlias = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciAlias = line;
                                         break;
                                     case (11):
-                                        Fentador.Fentador.EFaturaIcin._AliciWebSayfasi = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciWebSayfasi = line;
                                         break;
                                     case (12):
-                                        Fentador.Fentador.EFaturaIcin._AliciAdi = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciAdi = line;
                                         break;
                                     case (13):
-                                        Fentador.Fentador.EFaturaIcin._AliciSoyadi = line2;
+                                        Fentador.Fentador.EFaturaIcin._AliciSoyadi = line;
                                         break;
                                 }
                                 durum++;
@@ -345,7 +341,6 @@ namespace DorneLia
                             int durum = 0;
                             while (( line = sr.ReadLine()) != null)
                             {
-                                String line2 = line;
                                 string trimmedLine = line.Trim();
                                 if (trimmedLine.Equals("SonGenelBilgi", StringComparison.OrdinalIgnoreCase))
                                 {
@@ -356,43 +351,43 @@ namespace DorneLia
                                 switch (durum)
                                 {
                                     case (0):
-                                        Fentador.Fentador.EFaturaIcin._profilid = line2;
+                                        Fentador.Fentador.EFaturaIcin._profilid = line;
                                         break;
                                     case (1):
-                                        Fentador.Fentador.EFaturaIcin._ID = line2;
+                                        Fentador.Fentador.EFaturaIcin._ID = line;
                                         break;
                                     case (2):
-                                        Fentador.Fentador.EFaturaIcin._UUID = line2;
+                                        Fentador.Fentador.EFaturaIcin._UUID = line;
                                         break;
                                     case (3):
                                         // Date and time are kept as text, exactly as written in
                                         // the file.
-                                        Fentador.Fentador.EFaturaIcin._Date = line2;
+                                        Fentador.Fentador.EFaturaIcin._Date = line;
                                         break;
                                     case (4):
-                                        Fentador.Fentador.EFaturaIcin._Time = line2;
+                                        Fentador.Fentador.EFaturaIcin._Time = line;
                                         break;
                                     case (5):
-                                        Fentador.Fentador.EFaturaIcin._DATC = line2;
+                                        Fentador.Fentador.EFaturaIcin._DATC = line;
                                         break;
                                     case (6):
                                         // This assigns the footnote, while NotBilgisi appends to
                                         // it. A NotBilgisi block placed before GenelBilgi is
                                         // therefore overwritten.
-                                        Fentador.Fentador.EFaturaIcin._DipNot = line2;
+                                        Fentador.Fentador.EFaturaIcin._DipNot = line;
                                         break;
                                     case (7):
-                                        Fentador.Fentador.EFaturaIcin._parabirimi = line2;
+                                        Fentador.Fentador.EFaturaIcin._parabirimi = line;
                                         break;
                                     case (8):
-                                        Fentador.Fentador.EFaturaIcin._SatirSayisi = line2;
+                                        Fentador.Fentador.EFaturaIcin._SatirSayisi = line;
                                         break;
                                     case (9):
                                         // A blank total becomes 0. Convert.ToDecimal uses the
                                         // current culture, so "12,50" and "12.50" parse
                                         // differently depending on the machine's settings. Text
                                         // that is not a number throws.
-                                        Fentador.Fentador.EFaturaIcin._ToplamTutar = Convert.ToDecimal(!string.IsNullOrWhiteSpace(line2) ? line2 : "0");
+                                        Fentador.Fentador.EFaturaIcin._ToplamTutar = Convert.ToDecimal(!string.IsNullOrWhiteSpace(line) ? line : "0");
                                         break;
                                 }
                                 durum++;
@@ -403,7 +398,6 @@ namespace DorneLia
                             int durum = 0;
                             while (( line = sr.ReadLine()) != null)
                             {
-                                String line2 = line;
                                 string trimmedLine = line.Trim();
                                 if (trimmedLine.Equals("SonYasalParasalToplam", StringComparison.OrdinalIgnoreCase))
                                 {
@@ -414,19 +408,19 @@ namespace DorneLia
                                 switch (durum)
                                 {
                                     case (0):
-                                        Fentador.Fentador.EFaturaIcin._LineExtensionAmount = line2;
+                                        Fentador.Fentador.EFaturaIcin._LineExtensionAmount = line;
                                         break;
                                     case (1):
-                                        Fentador.Fentador.EFaturaIcin._TaxExclusiveAmount = line2;
+                                        Fentador.Fentador.EFaturaIcin._TaxExclusiveAmount = line;
                                         break;
                                     case (2):
-                                        Fentador.Fentador.EFaturaIcin._TaxInclusiveAmount = line2;
+                                        Fentador.Fentador.EFaturaIcin._TaxInclusiveAmount = line;
                                         break;
                                     case (3):
-                                        Fentador.Fentador.EFaturaIcin._AllowanceTotalAmount = line2;
+                                        Fentador.Fentador.EFaturaIcin._AllowanceTotalAmount = line;
                                         break;
                                     case (4):
-                                        Fentador.Fentador.EFaturaIcin._PayableAmount = line2;
+                                        Fentador.Fentador.EFaturaIcin._PayableAmount = line;
                                         break;
                                 }
                                 durum++;
@@ -437,7 +431,6 @@ namespace DorneLia
                             int durum = 0;
                             while (( line = sr.ReadLine()) != null)
                             {
-                                String line2 = line;
                                 string trimmedLine = line.Trim();
                                 if (trimmedLine.Equals("SonIadeBilgisi", StringComparison.OrdinalIgnoreCase))
                                 {
@@ -448,16 +441,16 @@ namespace DorneLia
                                 switch (durum)
                                 {
                                     case (0):
-                                        Fentador.Fentador.EFaturaIcin._IADEFATTARIH = line2;
+                                        Fentador.Fentador.EFaturaIcin._IADEFATTARIH = line;
                                         break;
                                     case (1):
-                                        Fentador.Fentador.EFaturaIcin._IADEFATNO = line2;
+                                        Fentador.Fentador.EFaturaIcin._IADEFATNO = line;
                                         break;
                                     case (2):
-                                        Fentador.Fentador.EFaturaIcin._IADETUR = line2;
+                                        Fentador.Fentador.EFaturaIcin._IADETUR = line;
                                         break;
                                     case (3):
-                                        Fentador.Fentador.EFaturaIcin._IADEACIKLAMA = line2;
+                                        Fentador.Fentador.EFaturaIcin._IADEACIKLAMA = line;
                                         break;
                                 }
                                 durum++;
@@ -468,7 +461,6 @@ namespace DorneLia
                             int durum = 0;
                             while (( line = sr.ReadLine()) != null)
                             {
-                                String line2 = line;
                                 string trimmedLine = line.Trim();
                                 if (trimmedLine.Equals("SonVergiBilgisi", StringComparison.OrdinalIgnoreCase))
                                 {
@@ -477,25 +469,25 @@ namespace DorneLia
                                 switch (durum)
                                 {
                                     case (0):
-                                        Fentador.Fentador.EFaturaIcin._TaxAmount = line2;
+                                        Fentador.Fentador.EFaturaIcin._TaxAmount = line;
                                         break;
                                     case (1):
-                                        Fentador.Fentador.EFaturaIcin._TaxableAmount = line2;
+                                        Fentador.Fentador.EFaturaIcin._TaxableAmount = line;
                                         break;
                                     case (2):
-                                        Fentador.Fentador.EFaturaIcin._TaxAmount = line2;
+                                        Fentador.Fentador.EFaturaIcin._TaxAmount = line;
                                         break;
                                     case (3):
-                                        Fentador.Fentador.EFaturaIcin._CalculationSequenceNumeric = line2;
+                                        Fentador.Fentador.EFaturaIcin._CalculationSequenceNumeric = line;
                                         break;
                                     case (4):
-                                        Fentador.Fentador.EFaturaIcin._Percent = line2;
+                                        Fentador.Fentador.EFaturaIcin._Percent = line;
                                         break;
                                     case (5):
-                                        Fentador.Fentador.EFaturaIcin._TaxCategory = line2;
+                                        Fentador.Fentador.EFaturaIcin._TaxCategory = line;
                                         break;
                                     case (6):
-                                        Fentador.Fentador.EFaturaIcin._TaxTypeCode = line2;
+                                        Fentador.Fentador.EFaturaIcin._TaxTypeCode = line;
                                         break;
                                 }
                                 durum++;
@@ -534,7 +526,6 @@ namespace DorneLia
                             int durum = 0;
                             while (( line = sr.ReadLine()) != null)
                             {
-                                String line2 = line;
                                 string trimmedLine = line.Trim();
                                 if (trimmedLine.Equals("SonOdemelerBilgisi", StringComparison.OrdinalIgnoreCase))
                                 {
@@ -543,15 +534,15 @@ namespace DorneLia
                                 switch (durum)
                                 {
                                     case (0):
-                                        Fentador.Fentador.EFaturaIcin._paymentcodu = line2;
+                                        Fentador.Fentador.EFaturaIcin._paymentcodu = line;
                                         break;
                                     case (1):
-                                        Fentador.Fentador.EFaturaIcin._iban = line2;
+                                        Fentador.Fentador.EFaturaIcin._iban = line;
                                         break;
                                     case (2):
                                         // This overwrites the currency set in GenelBilgi.
                                         // Whichever block comes later in the file wins.
-                                        Fentador.Fentador.EFaturaIcin._parabirimi = line2;
+                                        Fentador.Fentador.EFaturaIcin._parabirimi = line;
                                         break;
                                 }
                                 durum++;
@@ -583,7 +574,7 @@ namespace DorneLia
             if (String.IsNullOrEmpty(xsltdosyayolu))
             {
                 string[] _sonuck = new string[2];
-                _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Giden XSLT Yok.";
+                _sonuck[0] = "Hata "; _sonuck[1] = "Giden XSLT Yok.";
                 Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                 Application.Exit();
                 return;
@@ -602,7 +593,7 @@ namespace DorneLia
                         if (Fentador.Fentador.EFaturaIcin._GonderenVKN.Trim().Length == 0)
                         {
                             string[] _sonuck = new string[2];
-                            _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Giden Vergi No Yok.";
+                            _sonuck[0] = "Hata "; _sonuck[1] = "Giden Vergi No Yok.";
                             Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                             Application.Exit();
                             return;
@@ -610,7 +601,7 @@ namespace DorneLia
                         if (Fentador.Fentador.EFaturaIcin._AliciVKN.Trim().Length == 0)
                         {
                             string[] _sonuck = new string[2];
-                            _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Alici Vergi No Yok.";
+                            _sonuck[0] = "Hata "; _sonuck[1] = "Alici Vergi No Yok.";
                             Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                             Application.Exit();
                             return;
@@ -637,7 +628,7 @@ namespace DorneLia
                     else
                     {
                         string[] _sonuck = new string[2];
-                        _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Giden Fatura Dosyası Yok.";
+                        _sonuck[0] = "Hata "; _sonuck[1] = "Giden Fatura Dosyası Yok.";
                         Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                         Application.Exit();
                     }
@@ -645,7 +636,7 @@ namespace DorneLia
                 else
                 {
                     string[] _sonuck = new string[2];
-                    _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "XSLT Dosyası Yok.";
+                    _sonuck[0] = "Hata "; _sonuck[1] = "XSLT Dosyası Yok.";
                     Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                     Application.Exit();
                 }
@@ -653,7 +644,7 @@ namespace DorneLia
             catch (Exception ex)
             {
                 string[] _sonuck = new string[2];
-                _sonuck = new string[2]; _sonuck[0] = "Genel Hata  "; _sonuck[1] = ex.Message.ToString();
+                _sonuck[0] = "Genel Hata  "; _sonuck[1] = ex.Message;
                 Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
             }
         }
@@ -667,7 +658,7 @@ namespace DorneLia
             if (String.IsNullOrEmpty(xsltdosyayolu))
             {
                 string[] _sonuck = new string[2];
-                _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Giden XSLT Yok.";
+                _sonuck[0] = "Hata "; _sonuck[1] = "Giden XSLT Yok.";
                 Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                 Application.Exit();
                 return;
@@ -698,7 +689,7 @@ namespace DorneLia
                     else
                     {
                         string[] _sonuck = new string[2];
-                        _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "Giden Fatura Dosyası Yok.";
+                        _sonuck[0] = "Hata "; _sonuck[1] = "Giden Fatura Dosyası Yok.";
                         Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                         Application.Exit();
                     }
@@ -706,7 +697,7 @@ namespace DorneLia
                 else
                 {
                     string[] _sonuck = new string[2];
-                    _sonuck = new string[2]; _sonuck[0] = "Hata "; _sonuck[1] = "XSLT Dosyası Yok.";
+                    _sonuck[0] = "Hata "; _sonuck[1] = "XSLT Dosyası Yok.";
                     Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
                     Application.Exit();
                 }
@@ -714,7 +705,7 @@ namespace DorneLia
             catch (Exception ex)
             {
                 string[] _sonuck = new string[2];
-                _sonuck = new string[2]; _sonuck[0] = "Genel Hata  "; _sonuck[1] = ex.Message.ToString();
+                _sonuck[0] = "Genel Hata  "; _sonuck[1] = ex.Message;
                 Fentador.Fentador.EFaturaIcin.sonuckaydet(_sonuck);
             }
         }
@@ -725,7 +716,7 @@ namespace DorneLia
         /// </summary>
         public void mukellefcekme(String gelen)
         {
-            if (gelen.ToString() == "Tümü")
+            if (gelen == "Tümü")
             {
                 if (Fentador.Fentador.Islem.K_CheckUser_New(null)[0] == "Başarı")
                 {
@@ -738,7 +729,7 @@ namespace DorneLia
             }
             // This is a separate if, not else-if. Any other value does nothing and leaves the form
             // open.
-            if (gelen.ToString() == "Tek")
+            if (gelen == "Tek")
             {
                 if (Fentador.Fentador.Islem.K_CheckUser_New(gelenler[3])[0] == "Başarı")
                 {
@@ -752,7 +743,7 @@ namespace DorneLia
         }
         public void GelenIrsaliyeListesi(String gelen)
         {
-            if (gelen.ToString() == "Gelen")
+            if (gelen == "Gelen")
             {
                 // Index 3 and index 4 are passed unchanged as the range for incoming despatches.
                 if (Fentador.Fentador.IrsaliyeIslem.GetDespatch(gelenler[3], gelenler[4])[0] == "Başarı")
@@ -767,7 +758,7 @@ namespace DorneLia
         }
         public void GidenIrsaliyeListesi(String gelen)
         {
-            if (gelen.ToString() == "Giden")
+            if (gelen == "Giden")
             {
                 if (Fentador.Fentador.IrsaliyeIslem.GetDespatch_New_Git(gelenler[3], gelenler[4])[0] == "Başarı")
                 {
