@@ -612,7 +612,7 @@ namespace DorneLia
 
                         // The flow marker is set just before the send call, after all input has
                         // been loaded.
-                        Fentador.Fentador.degisken = "earsiv";
+                        Fentador.Fentador.gonderimTuru = "earsiv";
                         // Both outcomes close the tool. The send result is only tested, not shown
                         // here.
                         if (Fentador.Fentador.EArsivIcin.eArsivGonder()[0] == "Başarı")
@@ -673,7 +673,7 @@ namespace DorneLia
                     if (GidenFatDosyaHazirla()[0] == "Başarı")
                     {
                         // Marks the flow as e-invoice before the send call reads the loaded state.
-                        Fentador.Fentador.degisken = "efatura";
+                        Fentador.Fentador.gonderimTuru = "efatura";
                         label2.Text = "Fatura Sisteme Gönderiliyor...";
                         Application.DoEvents();
                         if (Fentador.Fentador.EFaturaIcin.EFaturaGonder()[0] == "Başarı")

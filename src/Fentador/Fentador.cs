@@ -15,7 +15,7 @@ namespace DorneLia.Fentador
 {
     public class Fentador
     {
-        public static string degisken = "";
+        public static string gonderimTuru = "";
 
         /// <summary>
         /// These are provider error codes mapped to user-facing Turkish messages. Codes 10009 and
@@ -130,9 +130,9 @@ namespace DorneLia.Fentador
                     {
                         Application.DoEvents();
                         Form.label2.Text = "Kontrol ediliyor..";
-                        DorneLia.AuthenticationWS.AuthenticationServicePortClient obj = new DorneLia.AuthenticationWS.AuthenticationServicePortClient();
+                        DorneLia.AuthenticationWS.AuthenticationServicePortClient authClient = new DorneLia.AuthenticationWS.AuthenticationServicePortClient();
 
-                        DorneLia.AuthenticationWS.LoginRequest ID = new DorneLia.AuthenticationWS.LoginRequest
+                        DorneLia.AuthenticationWS.LoginRequest loginRequest = new DorneLia.AuthenticationWS.LoginRequest
                         {
                             // Tokendan farklı olarak username ve password diğer yöntemlerden çok farklı olarak düz text olarak plaintext olarak gitmektedir
                             REQUEST_HEADER = new DorneLia.AuthenticationWS.REQUEST_HEADERType { SESSION_ID = "" },
@@ -140,7 +140,7 @@ namespace DorneLia.Fentador
                             PASSWORD = password
                         };
 
-                        DorneLia.AuthenticationWS.LoginResponse Response = obj.Login(ID);
+                        DorneLia.AuthenticationWS.LoginResponse Response = authClient.Login(loginRequest);
 
                         // A response without SESSION_ID is treated as bad credentials. Exceptions
                         // from the service end up in the catch and fall through to the final
@@ -186,13 +186,13 @@ namespace DorneLia.Fentador
 
                         EInvoiceWS.EInvoiceWSPortClient client = new EInvoiceWS.EInvoiceWSPortClient();
 
-                        EInvoiceWS.CheckUserRequest ObjectId = new EInvoiceWS.CheckUserRequest();
+                        EInvoiceWS.CheckUserRequest checkUserRequest = new EInvoiceWS.CheckUserRequest();
 
                         // A null vergino is sent as an empty identifier. An empty string passed in
                         // is sent unchanged.
                         if (vergino == null)
                         {
-                            ObjectId = new EInvoiceWS.CheckUserRequest
+                            checkUserRequest = new EInvoiceWS.CheckUserRequest
                             {
                                 REQUEST_HEADER = new EInvoiceWS.REQUEST_HEADERType { SESSION_ID = sessionId },
                                 USER = new EInvoiceWS.GIBUSER { IDENTIFIER = "" }
@@ -200,14 +200,14 @@ namespace DorneLia.Fentador
                         }
                         else
                         {
-                            ObjectId = new EInvoiceWS.CheckUserRequest
+                            checkUserRequest = new EInvoiceWS.CheckUserRequest
                             {
                                 REQUEST_HEADER = new EInvoiceWS.REQUEST_HEADERType { SESSION_ID = sessionId },
                                 USER = new EInvoiceWS.GIBUSER { IDENTIFIER = vergino }
                             };
                         }
 
-                        EInvoiceWS.CheckUserResponse Response = client.CheckUser(ObjectId);
+                        EInvoiceWS.CheckUserResponse Response = client.CheckUser(checkUserRequest);
 
                         if (Response.ERROR_TYPE == null)
                         {
@@ -639,7 +639,7 @@ namespace DorneLia.Fentador
                                 string logData = "";
 
                                 // The request carries every UUID collected so far in uuidList.
-                                GetDespatchAdviceStatusRequest ObjectId = new GetDespatchAdviceStatusRequest
+                                GetDespatchAdviceStatusRequest statusRequest = new GetDespatchAdviceStatusRequest
                                 {
                                     REQUEST_HEADER = BaseAdapter.EDespatchWSRequestHeaderType(),
                                     UUID = uuidList.ToArray()
@@ -647,14 +647,14 @@ namespace DorneLia.Fentador
 
 
 
-                                GetDespatchAdviceStatusResponse Responsed = _izibizClient.EDespatch().GetDespatchAdviceStatusResponse(ObjectId);
+                                GetDespatchAdviceStatusResponse statusResponse = _izibizClient.EDespatch().GetDespatchAdviceStatusResponse(statusRequest);
 
-                                Assert.NotNull(Responsed.DESPATCHADVICE_STATUS);
+                                Assert.NotNull(statusResponse.DESPATCHADVICE_STATUS);
 
 
                                 // This reads the last status entry, the one of the UUID just
                                 // requested, which is the last in uuidList.
-                                logData = Responsed.DESPATCHADVICE_STATUS.Last().GIB_STATUS_CODE.ToString() + ';' + Responsed.DESPATCHADVICE_STATUS.Last().GIB_STATUS_DESCRIPTION.ToString() + ';' + Environment.NewLine;
+                                logData = statusResponse.DESPATCHADVICE_STATUS.Last().GIB_STATUS_CODE.ToString() + ';' + statusResponse.DESPATCHADVICE_STATUS.Last().GIB_STATUS_DESCRIPTION.ToString() + ';' + Environment.NewLine;
                                 sw.WriteLine(logData);
                                 sonuc = new string[] { "Başarı ", "ListeKontrolEdiniz" };
                                 return sonuc;
@@ -1265,7 +1265,7 @@ namespace DorneLia.Fentador
 
                                     // The sender and receiver VKN come from the static fields, and
                                     // the invoice array carries one compressed document.
-                                    var ID = new EInvoiceWS.SendInvoiceRequest
+                                    var sendRequest = new EInvoiceWS.SendInvoiceRequest
                                     {
                                         REQUEST_HEADER = BaseAdapter.EInvoiceWSRequestHeaderType(),
                                         SENDER = new EInvoiceWS.SendInvoiceRequestSENDER { vkn = _GonderenVKN, alias = senderalias },
@@ -1282,7 +1282,7 @@ namespace DorneLia.Fentador
                                         string path = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory + "\\Temp\\", "invoice_request.json");
 
 
-                                        string jsonString = JsonConvert.SerializeObject(ID, Formatting.Indented);
+                                        string jsonString = JsonConvert.SerializeObject(sendRequest, Formatting.Indented);
 
                                         using (FileStream fileStream = new FileStream(path, FileMode.Create, FileAccess.Write))
                                         {
@@ -1294,7 +1294,7 @@ namespace DorneLia.Fentador
 
 
                                         // The send happens only after the JSON dump succeeds.
-                                        EInvoiceWS.SendInvoiceResponse response = _izibizClient.EInvoice().sendInvoice(ID);
+                                        EInvoiceWS.SendInvoiceResponse response = _izibizClient.EInvoice().sendInvoice(sendRequest);
 
 
                                         if (response.ERROR_TYPE == null)
@@ -1405,7 +1405,7 @@ namespace DorneLia.Fentador
                         // deleted and recreated.
                         if (durum == "Gelen")
                         {
-                            EInvoiceWS.GetInvoiceRequest ObjectId = new EInvoiceWS.GetInvoiceRequest
+                            EInvoiceWS.GetInvoiceRequest invoiceRequest = new EInvoiceWS.GetInvoiceRequest
                             {
 
                                 REQUEST_HEADER = BaseAdapter.EInvoiceWSRequestHeaderType(),
@@ -1425,7 +1425,7 @@ namespace DorneLia.Fentador
                                 HEADER_ONLY = "N",
 
                             };
-                            EInvoiceWS.GetInvoiceResponse Response = _izibizClient.EInvoice().getInvoice(ObjectId);
+                            EInvoiceWS.GetInvoiceResponse Response = _izibizClient.EInvoice().getInvoice(invoiceRequest);
 
                             // A null or empty INVOICE array is treated as an empty list when there
                             // is no ERROR_TYPE. Otherwise the provider's short description is
@@ -1458,14 +1458,14 @@ namespace DorneLia.Fentador
 
                             // HEADER_ONLY is always "N" in this request, so every invoice's
                             // content is saved to disk before the CSV is built.
-                            if (ObjectId.HEADER_ONLY == "N")
+                            if (invoiceRequest.HEADER_ONLY == "N")
                             {
                                 foreach (var t in Response.INVOICE)
                                 {
                                     FileOperations.SaveToDisk(t.CONTENT.Value,
                                         t.UUID,
-                                        ObjectId.INVOICE_SEARCH_KEY.DIRECTION,
-                                        ObjectId.REQUEST_HEADER.COMPRESSED,
+                                        invoiceRequest.INVOICE_SEARCH_KEY.DIRECTION,
+                                        invoiceRequest.REQUEST_HEADER.COMPRESSED,
                                         "INVOICE", "NULL", t.ID);
                                 }
                             }
@@ -1535,7 +1535,7 @@ namespace DorneLia.Fentador
                         // can match, because durum holds a single value.
                         if (durum == "Giden")
                         {
-                            EInvoiceWS.GetInvoiceRequest ObjectId = new EInvoiceWS.GetInvoiceRequest
+                            EInvoiceWS.GetInvoiceRequest invoiceRequest = new EInvoiceWS.GetInvoiceRequest
                             {
 
                                 REQUEST_HEADER = BaseAdapter.EInvoiceWSRequestHeaderType(),
@@ -1555,7 +1555,7 @@ namespace DorneLia.Fentador
                                 HEADER_ONLY = "N",
 
                             };
-                            EInvoiceWS.GetInvoiceResponse Response = _izibizClient.EInvoice().getInvoice(ObjectId);
+                            EInvoiceWS.GetInvoiceResponse Response = _izibizClient.EInvoice().getInvoice(invoiceRequest);
 
                             if (Response.INVOICE == null || Response.INVOICE.Length == 0)
                             {
@@ -1583,14 +1583,14 @@ namespace DorneLia.Fentador
                             Assert.True(Response.INVOICE.Length != 0);
 
 
-                            if (ObjectId.HEADER_ONLY == "N")
+                            if (invoiceRequest.HEADER_ONLY == "N")
                             {
                                 foreach (var t in Response.INVOICE)
                                 {
                                     FileOperations.SaveToDisk(t.CONTENT.Value,
                                         t.UUID,
-                                        ObjectId.INVOICE_SEARCH_KEY.DIRECTION,
-                                        ObjectId.REQUEST_HEADER.COMPRESSED,
+                                        invoiceRequest.INVOICE_SEARCH_KEY.DIRECTION,
+                                        invoiceRequest.REQUEST_HEADER.COMPRESSED,
                                         "INVOICE", "NULL", t.ID);
                                 }
                             }
@@ -1660,7 +1660,7 @@ namespace DorneLia.Fentador
                 // The single-element array holds the one UUID that is queried.
                 // GetInvoiceStatusAllRequest takes an array, so more UUIDs could be passed in one
                 // call.
-                string[] sonuc = new string[] { ettno.ToString() };
+                string[] uuidler = new string[] { ettno.ToString() };
                 string path = Path.Combine(programDizini, adi);
                 if (File.Exists(path))
                 {
@@ -1676,18 +1676,18 @@ namespace DorneLia.Fentador
                         string logData = "";
 
                         // The request reuses the single-UUID array as its UUID list.
-                        EInvoiceWS.GetInvoiceStatusAllRequest ObjectId = new EInvoiceWS.GetInvoiceStatusAllRequest
+                        EInvoiceWS.GetInvoiceStatusAllRequest statusRequest = new EInvoiceWS.GetInvoiceStatusAllRequest
                         {
 
                             REQUEST_HEADER = BaseAdapter.EInvoiceWSRequestHeaderType(),
 
-                            UUID = sonuc
+                            UUID = uuidler
 
                         };
 
 
 
-                        EInvoiceWS.GetInvoiceStatusAllResponse Response = _izibizClient.EInvoice().getInvoiceStatusAll(ObjectId);
+                        EInvoiceWS.GetInvoiceStatusAllResponse Response = _izibizClient.EInvoice().getInvoiceStatusAll(statusRequest);
 
                         // A reply without INVOICE_STATUS takes the error branch.
                         if (Response.INVOICE_STATUS != null && Response.INVOICE_STATUS.Length != 0)
@@ -2061,11 +2061,11 @@ namespace DorneLia.Fentador
                             {
                                 // This starts as an empty request. If Durum is neither "Gelen" nor
                                 // "Giden", INVOICE_SEARCH_KEY stays null, and reading
-                                // ObjectId.INVOICE_SEARCH_KEY below throws into the inner catch.
-                                EInvoiceWS.GetInvoiceRequest ObjectId = new EInvoiceWS.GetInvoiceRequest();
+                                // invoiceRequest.INVOICE_SEARCH_KEY below throws into the inner catch.
+                                EInvoiceWS.GetInvoiceRequest invoiceRequest = new EInvoiceWS.GetInvoiceRequest();
                                 if (Durum == "Gelen")
                                 {
-                                    ObjectId = new EInvoiceWS.GetInvoiceRequest()
+                                    invoiceRequest = new EInvoiceWS.GetInvoiceRequest()
                                     {
 
                                         REQUEST_HEADER = BaseAdapter.EInvoiceWSRequestHeaderType(),
@@ -2082,7 +2082,7 @@ namespace DorneLia.Fentador
 
                                 if (Durum == "Giden")
                                 {
-                                    ObjectId = new EInvoiceWS.GetInvoiceRequest()
+                                    invoiceRequest = new EInvoiceWS.GetInvoiceRequest()
                                     {
 
                                         REQUEST_HEADER = BaseAdapter.EInvoiceWSRequestHeaderType(),
@@ -2098,7 +2098,7 @@ namespace DorneLia.Fentador
                                     };
                                 }
 
-                                EInvoiceWS.GetInvoiceResponse Response = _izibizClient.EInvoice().getInvoice(ObjectId);
+                                EInvoiceWS.GetInvoiceResponse Response = _izibizClient.EInvoice().getInvoice(invoiceRequest);
 
 
                                 // This xUnit assertion throws when the provider returns no INVOICE
@@ -2111,19 +2111,19 @@ namespace DorneLia.Fentador
                                 // and both save the content and export it the same way. The caller
                                 // sees "Başarı" plus the requested UUID when the export succeeded,
                                 // else XmliTxtAktar's failure, which is also logged.
-                                if (ObjectId.INVOICE_SEARCH_KEY.UUID != Response.INVOICE[0].UUID)
+                                if (invoiceRequest.INVOICE_SEARCH_KEY.UUID != Response.INVOICE[0].UUID)
                                 {
                                     sonuc = new string[] { "Başarılı", "Dosyayı Kontrol Ediniz." };
 
-                                    if (ObjectId.HEADER_ONLY == "N")
+                                    if (invoiceRequest.HEADER_ONLY == "N")
                                     {
                                         // The saved file is placed by FileOperations according to
                                         // the direction. XmliTxtAktar expects it in GelenFatura or
                                         // GidenFatura.
                                         FileOperations.SaveToDisk(Response.INVOICE[0].CONTENT.Value,
                                            Response.INVOICE[0].UUID,
-                                           ObjectId.INVOICE_SEARCH_KEY.DIRECTION,
-                                           ObjectId.REQUEST_HEADER.COMPRESSED,
+                                           invoiceRequest.INVOICE_SEARCH_KEY.DIRECTION,
+                                           invoiceRequest.REQUEST_HEADER.COMPRESSED,
                                            "INVOICE", "NULL", Response.INVOICE[0].ID);
                                     }
 
@@ -2136,7 +2136,7 @@ namespace DorneLia.Fentador
                                     sonuc = XmliTxtAktar(fatno + '-' + ettno + ".xml", Durum);
                                     if (sonuc[0] == "Başarı ")
                                     {
-                                        sonuc = new string[] { "Başarı ", ObjectId.INVOICE_SEARCH_KEY.UUID.ToString() };
+                                        sonuc = new string[] { "Başarı ", invoiceRequest.INVOICE_SEARCH_KEY.UUID.ToString() };
                                         logData = "Başarı";
                                     }
                                     else
@@ -2151,12 +2151,12 @@ namespace DorneLia.Fentador
                                     // change the outcome.
                                     sonuc = new string[] { "Başarılı", "Dosyayı Kontrol Ediniz." };
 
-                                    if (ObjectId.HEADER_ONLY == "N")
+                                    if (invoiceRequest.HEADER_ONLY == "N")
                                     {
                                         FileOperations.SaveToDisk(Response.INVOICE[0].CONTENT.Value,
                                         Response.INVOICE[0].UUID,
-                                        ObjectId.INVOICE_SEARCH_KEY.DIRECTION,
-                                        ObjectId.REQUEST_HEADER.COMPRESSED,
+                                        invoiceRequest.INVOICE_SEARCH_KEY.DIRECTION,
+                                        invoiceRequest.REQUEST_HEADER.COMPRESSED,
                                         "INVOICE", "NULL", Response.INVOICE[0].ID);
                                     }
 
@@ -2165,7 +2165,7 @@ namespace DorneLia.Fentador
                                     sonuc = XmliTxtAktar(fatno + '-' + ettno + ".xml", Durum);
                                     if (sonuc[0] == "Başarı ")
                                     {
-                                        sonuc = new string[] { "Başarı ", ObjectId.INVOICE_SEARCH_KEY.UUID.ToString() };
+                                        sonuc = new string[] { "Başarı ", invoiceRequest.INVOICE_SEARCH_KEY.UUID.ToString() };
                                         logData = "Başarı";
                                     }
                                     else
