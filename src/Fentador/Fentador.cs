@@ -85,10 +85,9 @@ namespace DorneLia.Fentador
             /// </summary>
             public static void sonuckaydet(string[] sonuc, string dosya)
             {
-                string adi = dosya;
                 try
                 {
-                    string path = Path.Combine(programDizini, adi);
+                    string path = Path.Combine(programDizini, dosya);
                     if (File.Exists(path))
                     {
                         File.Delete(path);
@@ -96,15 +95,14 @@ namespace DorneLia.Fentador
 
                     using (StreamWriter sw = System.IO.File.AppendText(path))
                     {
-                        string logData = "";
-                        logData = sonuc[0] + " " + sonuc[1];
+                        string logData = sonuc[0] + " " + sonuc[1];
                         sw.WriteLine(logData);
                     }
 
                 }
                 catch (Exception ex)
                 {
-                    sonuc = new string[] { "Hata ", ex.Message.ToString() };
+                    sonuc = new string[] { "Hata ", ex.Message };
                 }
             }
 
@@ -160,7 +158,7 @@ namespace DorneLia.Fentador
                     {
                         // On an exception, the method falls through to the final return with this
                         // error pair.
-                        sonuc = new string[] { "Hata ", hata.Message.ToString() };
+                        sonuc = new string[] { "Hata ", hata.Message };
                     }
                 }
                 return sonuc;
@@ -186,7 +184,7 @@ namespace DorneLia.Fentador
 
                         EInvoiceWS.EInvoiceWSPortClient client = new EInvoiceWS.EInvoiceWSPortClient();
 
-                        EInvoiceWS.CheckUserRequest checkUserRequest = new EInvoiceWS.CheckUserRequest();
+                        EInvoiceWS.CheckUserRequest checkUserRequest;
 
                         // A null vergino is sent as an empty identifier. An empty string passed in
                         // is sent unchanged.
@@ -258,7 +256,7 @@ namespace DorneLia.Fentador
                                 }
                                 catch (Exception hata)
                                 {
-                                    sonuc = new string[] { "Hata ", hata.Message.ToString() };
+                                    sonuc = new string[] { "Hata ", hata.Message };
                                     sonuckaydet(sonuc, "MukellefHata.csv");
                                 }
                             }
@@ -277,7 +275,7 @@ namespace DorneLia.Fentador
                     }
                     catch (Exception hata)
                     {
-                        sonuc = new string[] { "Hata ", hata.Message.ToString() };
+                        sonuc = new string[] { "Hata ", hata.Message };
                         // A login or request exception overwrites MukellefHata.csv with one line.
                         sonuckaydet(sonuc, "MukellefHata.csv");
                     }
@@ -359,10 +357,6 @@ namespace DorneLia.Fentador
                     }
 
 
-                    // This assignment is replaced by the projection below. despatchAdviceInfo ends
-                    // up holding header-only DESPATCHADVICE objects.
-                    despatchAdviceInfo = new DESPATCHADVICEINFO[despatchResponse.DESPATCHADVICE.Length];
-
                     var objs = despatchResponse.DESPATCHADVICE.Select(a => new DESPATCHADVICE
                     {
                         UUID = a.UUID,
@@ -436,7 +430,7 @@ namespace DorneLia.Fentador
                     }
                     catch (Exception hata)
                     {
-                        sonuc = new string[] { "Hata ", hata.Message.ToString() };
+                        sonuc = new string[] { "Hata ", hata.Message };
 
                         // The error line overwrites GelIrsLis.csv, so the list file then holds
                         // only the error.
@@ -451,7 +445,7 @@ namespace DorneLia.Fentador
                 {
                     // Errors from the service or from the assertions overwrite GelIrsLis.csv with
                     // the error line.
-                    sonuc = new string[] { "Hata ", hata.Message.ToString() };
+                    sonuc = new string[] { "Hata ", hata.Message };
                     Islem.sonuckaydet(sonuc, "GelIrsLis.csv");
 
 
@@ -515,8 +509,6 @@ namespace DorneLia.Fentador
                         }
                     }
 
-
-                    despatchAdviceInfo = new DESPATCHADVICEINFO[despatchResponse.DESPATCHADVICE.Length];
 
                     var objs = despatchResponse.DESPATCHADVICE.Select(a => new DESPATCHADVICE
                     {
@@ -584,7 +576,7 @@ namespace DorneLia.Fentador
                     }
                     catch (Exception hata)
                     {
-                        sonuc = new string[] { "Hata ", hata.Message.ToString() };
+                        sonuc = new string[] { "Hata ", hata.Message };
 
                         Islem.sonuckaydet(sonuc, "GitIrsLis.csv");
 
@@ -595,7 +587,7 @@ namespace DorneLia.Fentador
                 }
                 catch (Exception hata)
                 {
-                    sonuc = new string[] { "Hata ", hata.Message.ToString() };
+                    sonuc = new string[] { "Hata ", hata.Message };
                     // Errors overwrite GitIrsLis.csv with the error line.
                     Islem.sonuckaydet(sonuc, "GitIrsLis.csv");
 
@@ -616,7 +608,7 @@ namespace DorneLia.Fentador
             /// </summary>
             public static string[] GetDespatchAdviceStatus_New(string deger)
             {
-                uuidList.Add(deger.ToString());
+                uuidList.Add(deger);
                 string[] sonuc = new string[2];
 
                 try
@@ -666,14 +658,14 @@ namespace DorneLia.Fentador
                     }
                     catch (Exception hata)
                     {
-                        sonuc = new string[] { "Başarısız", hata.Message.ToString() };
+                        sonuc = new string[] { "Başarısız", hata.Message };
                         Islem.sonuckaydet(sonuc, "IrsDrSor.csv");
                         return sonuc;
                     }
                 }
                 catch (Exception hata)
                 {
-                    sonuc = new string[] { "Başarısız", hata.Message.ToString() };
+                    sonuc = new string[] { "Başarısız", hata.Message };
 
                     Islem.sonuckaydet(sonuc, "IrsDrSor.csv");
 
@@ -832,10 +824,9 @@ namespace DorneLia.Fentador
                     // This mutates the shared document, so the profile stays EARSIVFATURA for
                     // later uses of archive.
                     invoiceType.ProfileID.Value = "EARSIVFATURA";
-                    string gonderilecekUBLInvoiceXML = null;
                     // The serializer must produce the same UBL the preview shows. The preview file
                     // is written from this string.
-                    gonderilecekUBLInvoiceXML = XmlSerializerr.XmlSerializeInvoice(invoiceType);
+                    string gonderilecekUBLInvoiceXML = XmlSerializerr.XmlSerializeInvoice(invoiceType);
 
                     string filePath = Path.Combine(Path.GetTempPath(), "FentadorPreview.xml");
                     try
@@ -984,7 +975,7 @@ namespace DorneLia.Fentador
                     }
                     else
                     {
-                        sonuc = new string[] { "İşlem Hata : ", ex.Message.ToString() };
+                        sonuc = new string[] { "İşlem Hata : ", ex.Message };
                         return sonuc;
                     }
                 }
@@ -1171,15 +1162,14 @@ namespace DorneLia.Fentador
 
                     using (StreamWriter sw = System.IO.File.AppendText(path))
                     {
-                        string logData = "";
-                        logData = sonuc[0] + " " + sonuc[1];
+                        string logData = sonuc[0] + " " + sonuc[1];
                         sw.WriteLine(logData);
                     }
 
                 }
                 catch (Exception ex)
                 {
-                    sonuc = new string[] { "Hata ", ex.Message.ToString() };
+                    sonuc = new string[] { "Hata ", ex.Message };
                 }
             }
             /// <summary>
@@ -1194,7 +1184,6 @@ namespace DorneLia.Fentador
                 string[] sonuc = new string[2];
                 try
                 {
-                    string gonderilecekUBLInvoiceXML = null;
                     EInvoiceWS.base64Binary[] gonderilecekInvoiceXML = new EInvoiceWS.base64Binary[1];
 
 
@@ -1205,7 +1194,7 @@ namespace DorneLia.Fentador
 
                     // Serialization happens before the preview. The bytes sent later come from
                     // this exact string.
-                    gonderilecekUBLInvoiceXML = XmlSerializerr.XmlSerializeInvoice(invoiceType);
+                    string gonderilecekUBLInvoiceXML = XmlSerializerr.XmlSerializeInvoice(invoiceType);
 
                     // A fixed preview file name is shared with eArsivGonder. The previous preview
                     // is deleted first, so only the latest document can be viewed.
@@ -1319,8 +1308,7 @@ namespace DorneLia.Fentador
                                             // and the object's ToString.
                                             if (response.ERROR_TYPE != null && !string.IsNullOrEmpty(response.ERROR_TYPE.ERROR_SHORT_DES))
                                             {
-                                                string hatakodu = response.ERROR_TYPE.ERROR_SHORT_DES;
-                                                sonuc = new string[] { "Fatura Gel.Hata ", hatakodu.ToString() };
+                                                sonuc = new string[] { "Fatura Gel.Hata ", response.ERROR_TYPE.ERROR_SHORT_DES };
                                             }
                                             else
                                             {
@@ -1333,7 +1321,7 @@ namespace DorneLia.Fentador
                                     {
                                         // Request-dump or send failures are reported with this
                                         // prefix, distinct from preview failures.
-                                        sonuc = new string[] { "Fatura Hata ", hata1.Message.ToString() };
+                                        sonuc = new string[] { "Fatura Hata ", hata1.Message };
                                     }
                                 }
                                 else
@@ -1355,7 +1343,7 @@ namespace DorneLia.Fentador
                     {
                         // Preview errors, including temp file write failures, land here before
                         // anything is sent.
-                        sonuc = new string[] { "Ön İzleme Hata ", hata2.Message.ToString() };
+                        sonuc = new string[] { "Ön İzleme Hata ", hata2.Message };
                     }
 
                 }
@@ -1363,7 +1351,7 @@ namespace DorneLia.Fentador
                 {
                     // Failures while building or serializing the UBL are reported with this
                     // prefix.
-                    sonuc = new string[] { "İşlem Hata ", hata3.Message.ToString() };
+                    sonuc = new string[] { "İşlem Hata ", hata3.Message };
                 }
                 // When the dialog does not return OK, sonuc keeps its initial nulls. Writing it
                 // then produces a line with only a space.
@@ -1470,10 +1458,8 @@ namespace DorneLia.Fentador
                                 }
                             }
 
-                            // This allocation is immediately replaced two statements later. What
-                            // other code depends on is that invoiceToMarkInvoice holds header-only
-                            // copies of the last listed invoices.
-                            BaseAdapter.invoiceToMarkInvoice = new EInvoiceWS.INVOICE[Response.INVOICE.Length];
+                            // invoiceToMarkInvoice holds header-only copies of the last listed
+                            // invoices.
 
                             var objs = Response.INVOICE.Select(a => new EInvoiceWS.INVOICE
                             {
@@ -1595,8 +1581,6 @@ namespace DorneLia.Fentador
                                 }
                             }
 
-                            BaseAdapter.invoiceToMarkInvoice = new EInvoiceWS.INVOICE[Response.INVOICE.Length];
-
                             var objs = Response.INVOICE.Select(a => new EInvoiceWS.INVOICE
                             {
                                 ID = a.ID,
@@ -1660,7 +1644,7 @@ namespace DorneLia.Fentador
                 // The single-element array holds the one UUID that is queried.
                 // GetInvoiceStatusAllRequest takes an array, so more UUIDs could be passed in one
                 // call.
-                string[] uuidler = new string[] { ettno.ToString() };
+                string[] uuidler = new string[] { ettno };
                 string path = Path.Combine(programDizini, adi);
                 if (File.Exists(path))
                 {
@@ -1756,7 +1740,7 @@ namespace DorneLia.Fentador
                     catch (Exception ex)
                     {
                         Console.WriteLine("Hata: " + ex.Message);
-                        sonuc = new string[] { "Hata ", ex.Message.ToString() };
+                        sonuc = new string[] { "Hata ", ex.Message };
                         return sonuc;
                     }
                     XDocument doc = XDocument.Parse(xmlString);
@@ -2071,7 +2055,7 @@ namespace DorneLia.Fentador
                                         REQUEST_HEADER = BaseAdapter.EInvoiceWSRequestHeaderType(),
                                         INVOICE_SEARCH_KEY = new EInvoiceWS.GetInvoiceRequestINVOICE_SEARCH_KEY
                                         {
-                                            UUID = ettno.ToString(),
+                                            UUID = ettno,
                                             READ_INCLUDED = true,
                                             READ_INCLUDEDSpecified = true,
                                             DIRECTION = "IN",
@@ -2089,7 +2073,7 @@ namespace DorneLia.Fentador
                                         INVOICE_SEARCH_KEY = new EInvoiceWS.GetInvoiceRequestINVOICE_SEARCH_KEY
                                         {
 
-                                            UUID = ettno.ToString(),
+                                            UUID = ettno,
                                             READ_INCLUDED = true,
                                             READ_INCLUDEDSpecified = true,
                                             DIRECTION = "OUT",
@@ -2136,7 +2120,7 @@ namespace DorneLia.Fentador
                                     sonuc = XmliTxtAktar(fatno + '-' + ettno + ".xml", Durum);
                                     if (sonuc[0] == "Başarı ")
                                     {
-                                        sonuc = new string[] { "Başarı ", invoiceRequest.INVOICE_SEARCH_KEY.UUID.ToString() };
+                                        sonuc = new string[] { "Başarı ", invoiceRequest.INVOICE_SEARCH_KEY.UUID };
                                         logData = "Başarı";
                                     }
                                     else
@@ -2165,7 +2149,7 @@ namespace DorneLia.Fentador
                                     sonuc = XmliTxtAktar(fatno + '-' + ettno + ".xml", Durum);
                                     if (sonuc[0] == "Başarı ")
                                     {
-                                        sonuc = new string[] { "Başarı ", invoiceRequest.INVOICE_SEARCH_KEY.UUID.ToString() };
+                                        sonuc = new string[] { "Başarı ", invoiceRequest.INVOICE_SEARCH_KEY.UUID };
                                         logData = "Başarı";
                                     }
                                     else
@@ -2177,7 +2161,7 @@ namespace DorneLia.Fentador
                             }
                             catch (Exception hata)
                             {
-                                logData = "Hata " + hata.Message.ToString();
+                                logData = "Hata " + hata.Message;
                             }
                             sw.WriteLine(logData);
 
@@ -2188,7 +2172,7 @@ namespace DorneLia.Fentador
                 }
                 catch (Exception hata)
                 {
-                    sonuc = new string[] { "Başarısız", hata.Message.ToString() };
+                    sonuc = new string[] { "Başarısız", hata.Message };
                     // On failure the error text is written to a file named like the expected XML
                     // (fatno-ettno.xml) under the program directory, not to the dosyaismi log
                     // file.
