@@ -755,7 +755,7 @@ namespace DorneLia.Fentador
             public static string _SoforSoyadi = "Yılmaz";
             public static string _SoforTC = "11111111111";
             #endregion
-            #region MonteryToplamlar
+            #region MonetaryToplamlar
 
             public static string _LineExtensionAmount = "";
             public static string _TaxExclusiveAmount = "";
@@ -1085,7 +1085,7 @@ namespace DorneLia.Fentador
             public static string _SoforTC = "11111111111";
             #endregion
 
-            #region MonteryToplamlar
+            #region MonetaryToplamlar
 
             public static string _LineExtensionAmount = "";
             public static string _TaxExclusiveAmount = "";
@@ -1235,7 +1235,7 @@ namespace DorneLia.Fentador
                                     #endregion
                                     // Fatura Gönderme işlemleri
 
-                                    #region zipben
+                                    #region zipleme
                                     byte[] gonderilecekInvoiceXML1 = Compress.compressFile(gonderilecekUBLInvoiceXML);
                                     // The provider's base64Binary wrapper is given the compressed
                                     // bytes with contentType "XML". compressFile is expected to
@@ -1966,7 +1966,7 @@ namespace DorneLia.Fentador
                             }
                             logData = logData + "SonVergiBilgisi" + Environment.NewLine;
 
-                            //MonteryToplamlar
+                            //MonetaryToplamlar
                             logData = logData + "Yasalparasaltoplam" + Environment.NewLine;
                             // Only the first LegalMonetaryTotal is exported, with four amounts.
                             // AllowanceTotalAmount is not written.
@@ -2022,9 +2022,7 @@ namespace DorneLia.Fentador
                 {
                     // dosyaismi is combined with the program directory as given. A rooted path
                     // replaces that directory completely.
-                    string adi = dosyaismi;
-
-                    string path = Path.Combine(programDizini, adi);
+                    string path = Path.Combine(programDizini, dosyaismi);
                     if (File.Exists(path))
                     {
                         File.Delete(path);
