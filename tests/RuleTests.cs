@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Text;
 using DorneLia.Fentador;
 using Xunit;
@@ -110,7 +109,7 @@ namespace DorneLia.Tests
         {
             File.Delete(Job.Path("FatGndrCvp.csv"));
 
-            Job.Run(new[] { "demo", "demo123" }.Concat(codeAndArgs).ToArray());
+            Job.RunAsDemo(codeAndArgs);
 
             Assert.Equal("Hata  Giden XSLT Yok.", Job.Read("FatGndrCvp.csv").TrimEnd());
         }

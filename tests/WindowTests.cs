@@ -9,7 +9,7 @@ namespace DorneLia.Tests
         [Fact]
         public void Fewer_than_three_arguments_close_the_window_at_once()
         {
-            Job.Run(new[] { "demo", "demo123" });
+            Job.RunAsDemo();
         }
 
         /// <summary>
